@@ -1,0 +1,9 @@
+using UnityEngine;
+using System;
+
+
+[Serializable]
+public enum ConstraintAxis
+{
+    X, Y, Z
+}
