@@ -46,6 +46,29 @@ public abstract class GameTest : IDisposable
 		return Take();
 	}
 
+	/// <summary>From the garage through the tier and track select to the go-to-race screen of that track.</summary>
+	protected string ToTrack(int tier, int track)
+	{
+		Start();
+		return Type("click Start", "wait 240", "click TIER " + tier, "click TRACK " + track);
+	}
+
+	/// <summary>Writes the records of the first tracks as earlier play would have left them: best, second, to beat, ok or no.</summary>
+	protected static void SeedRecords(params string[] tracks)
+	{
+		FILES.CreateFile();
+		FILES.ReadFile();
+		for (int i = 0; i < tracks.Length; i++)
+		{
+			string[] record = tracks[i].Split(';');
+			PlayerCar_SUBARU.Recors1[i] = record[0];
+			PlayerCar_SUBARU.Recors2[i] = record[1];
+			PlayerCar_SUBARU.Recors3[i] = record[2];
+			PlayerCar_SUBARU.OkNoPinakas[i] = record[3];
+		}
+		FILES.SaveFile();
+	}
+
 	/// <summary>Writes game data slots as earlier play would have left them.</summary>
 	protected static void Seed(params (int slot, float value)[] slots)
 	{

@@ -56,11 +56,15 @@ public class Player
 			Create("JSelectInfoBack", typeof(JSelectInfoBack));
 		else if (number == 8)
 			Create("JSelectCountry", typeof(JSelectCountry));
+		else if (number == 9)
+			Create("JSelectPista", typeof(JSelectPista));
 		else if (number >= 10 && number <= 30)
 		{
 			((PlayerCar_SUBARU)Create("PlayerCar_SUBARU", typeof(PlayerCar_SUBARU))).GearRatio = new float[] { 1 };
 			foreach (Type arrow in new[] { typeof(ArrowUP), typeof(ArrowDOWN), typeof(ArrowLEFT), typeof(ArrowRIGHT), typeof(ArrowNitro) })
 				Create(arrow.Name, arrow);
+			for (int point = 1; point <= 4; point++)
+				((JPoint)Create("JPoint" + point, typeof(JPoint))).Number = point;
 		}
 		else
 			happened.Add("level " + name + " has no scripts");
