@@ -10,6 +10,17 @@ using UnityEngine;
 
 public class Player
 {
+	/// <summary>The menu levels by number, each one object holding these scripts.</summary>
+	static readonly Dictionary<int, Type[]> Menus = new Dictionary<int, Type[]>
+	{
+		[0] = new[] { typeof(JSelectMenu), typeof(Start_Menu_Subaru1) },
+		[1] = new[] { typeof(J0001Go) },
+		[2] = new[] { typeof(JSelectComingSoon) },
+		[7] = new[] { typeof(JSelectInfoBack) },
+		[8] = new[] { typeof(JSelectCountry) },
+		[9] = new[] { typeof(JSelectPista) },
+	};
+
 	readonly TextWriter output;
 	readonly List<string> happened = new List<string>();
 	readonly HashSet<string> touched = new HashSet<string>();
@@ -46,18 +57,8 @@ public class Player
 			else
 				happened.Add("no level or script named " + name);
 		}
-		else if (number == 0)
-			Create("JSelectMenu", typeof(JSelectMenu), typeof(Start_Menu_Subaru1));
-		else if (number == 1)
-			Create("J0001Go", typeof(J0001Go));
-		else if (number == 2)
-			Create("JSelectComingSoon", typeof(JSelectComingSoon));
-		else if (number == 7)
-			Create("JSelectInfoBack", typeof(JSelectInfoBack));
-		else if (number == 8)
-			Create("JSelectCountry", typeof(JSelectCountry));
-		else if (number == 9)
-			Create("JSelectPista", typeof(JSelectPista));
+		else if (Menus.TryGetValue(number, out Type[] menu))
+			Create(menu[0].Name, menu);
 		else if (number >= 10 && number <= 30)
 		{
 			((PlayerCar_SUBARU)Create("PlayerCar_SUBARU", typeof(PlayerCar_SUBARU))).GearRatio = new float[] { 1 };
