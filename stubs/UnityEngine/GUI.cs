@@ -109,7 +109,7 @@ namespace UnityEngine
 		public static bool Click(string text)
 		{
 			List<Drawn> buttons = screen.FindAll(d => d.kind == "button");
-			int index = buttons.FindIndex(d => string.Equals(d.shows.Trim('[', ']'), text.Trim(), StringComparison.OrdinalIgnoreCase));
+			int index = buttons.FindIndex(d => string.Equals(d.shows.Trim('[', ']'), text.Trim().Trim('[', ']'), StringComparison.OrdinalIgnoreCase));
 			return index >= 0 && Click(index + 1);
 		}
 
