@@ -8,6 +8,7 @@ public class GarageTests : GameTest
 	{
 		Seed((1, 1234), (18, 4), (19, 2), (20, 3));
 		string screen = Start();
+		Assert.NotNull(Script<JSelectMenu>().GetComponent(typeof(Start_Menu_Subaru1)));
 		Assert.Contains("label: Cr 1234", screen);
 		Assert.Contains("label: 700HP #1", screen);
 		Assert.Contains("label: [Upgrade3_10Texture]", screen);

@@ -183,7 +183,8 @@ public class Player
 		thing.AddComponent(typeof(AudioSource));
 		if (scripts[0] == typeof(PlayerCar_SUBARU))
 			thing.AddComponent(typeof(Rigidbody));
-		return scripts.Select(script => (MonoBehaviour)thing.AddComponent(script)).First();
+		MonoBehaviour[] added = scripts.Select(script => (MonoBehaviour)thing.AddComponent(script)).ToArray();
+		return added[0];
 	}
 
 	/// <summary>Puts the name in the set, or takes it out where it was in; true if it is in now.</summary>
