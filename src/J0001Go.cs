@@ -212,6 +212,11 @@ public class J0001Go : UnityEngine.MonoBehaviour
 			INTSEC = int.Parse(TimeSec);
 			INTSEC -= 2;
 			STR = TimeMin;
+			if (INTSEC < 0)
+			{
+				INTSEC += 60;
+				STR = (int.Parse(TimeMin) - 1).ToString("00");
+			}
 			if (INTSEC < 10)
 			{
 				STR = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(STR, ":0"), INTSEC.ToString());
@@ -225,6 +230,11 @@ public class J0001Go : UnityEngine.MonoBehaviour
 			INTSEC = int.Parse(TimeSec);
 			INTSEC -= 4;
 			STR = TimeMin;
+			if (INTSEC < 0)
+			{
+				INTSEC += 60;
+				STR = (int.Parse(TimeMin) - 1).ToString("00");
+			}
 			if (INTSEC < 10)
 			{
 				STR = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(STR, ":0"), INTSEC.ToString());

@@ -1587,7 +1587,7 @@ public class PlayerCar_SUBARU : MonoBehaviour
                             iMinutesSave = RuntimeServices.op_Addition(iMinutesSave, iHundredths.ToString());
                         }
 
-                        intiMinutesSave = int.Parse(iMinutesSave);
+                        intiMinutesSave = int.Parse(iMinutesSave) / 10000 * 6000 + int.Parse(iMinutesSave) % 10000;
                         object _Recors1;
                         _Recors1 = Recors1[(int) (JSelectMenu.PistaSelect - 1)];
                         if (!(_Recors1 is string))
@@ -1600,7 +1600,7 @@ public class PlayerCar_SUBARU : MonoBehaviour
                         temp2 = tempSave1.Substring(3, 2);
                         temp3 = tempSave1.Substring(6, 2);
                         tempSave1 = RuntimeServices.op_Addition(RuntimeServices.op_Addition(temp, temp2), temp3);
-                        Recors1int = int.Parse(tempSave1);
+                        Recors1int = int.Parse(tempSave1) / 10000 * 6000 + int.Parse(tempSave1) % 10000;
                         object _Recors2;
                         _Recors2 = Recors2[(int) (JSelectMenu.PistaSelect - 1)];
                         if (!(_Recors2 is string))
@@ -1613,7 +1613,7 @@ public class PlayerCar_SUBARU : MonoBehaviour
                         temp2 = tempSave1.Substring(3, 2);
                         temp3 = tempSave1.Substring(6, 2);
                         tempSave1 = RuntimeServices.op_Addition(RuntimeServices.op_Addition(temp, temp2), temp3);
-                        Recors2int = int.Parse(tempSave1);
+                        Recors2int = int.Parse(tempSave1) / 10000 * 6000 + int.Parse(tempSave1) % 10000;
                         object _Recors3;
                         _Recors3 = Recors3[(int) (JSelectMenu.PistaSelect - 1)];
                         if (!(_Recors3 is string))
@@ -1626,7 +1626,7 @@ public class PlayerCar_SUBARU : MonoBehaviour
                         temp2 = tempSave1.Substring(3, 2);
                         temp3 = tempSave1.Substring(6, 2);
                         tempSave1 = RuntimeServices.op_Addition(RuntimeServices.op_Addition(temp, temp2), temp3);
-                        Recors3int = int.Parse(tempSave1);
+                        Recors3int = int.Parse(tempSave1) / 10000 * 6000 + int.Parse(tempSave1) % 10000;
                         if (WhatPoint != 99)
                         {
                             if (intiMinutesSave < Recors1int)
