@@ -154,6 +154,8 @@ public class PlayerCar_SUBARU : MonoBehaviour
 
     public float Prosorina_EngineTorque;
 
+    private bool EngineTorqueHalved;
+
     public float PosoUpgradeEngine;
 
     public float MaxEngineRPM = 3100f;
@@ -2091,7 +2093,11 @@ public class PlayerCar_SUBARU : MonoBehaviour
             this.RealRightWheel == null)
         {
             this.rigidbody.constraints = RigidbodyConstraints.FreezePositionZ | RigidbodyConstraints.FreezeRotationY;
-            this.EngineTorque /= 2;
+            if (!this.EngineTorqueHalved)
+            {
+                this.EngineTorque /= 2;
+                this.EngineTorqueHalved = true;
+            }
         }
 
         if (Point4 == 1)
