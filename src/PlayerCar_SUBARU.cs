@@ -496,7 +496,10 @@ public class PlayerCar_SUBARU : MonoBehaviour
             GUI.skin = GuiSkin2;
         }
 
-        this.Go321Function();
+        if (Event.current.type == EventType.Repaint)
+        {
+            this.Go321Function();
+        }
         if (JSelectMenu.AllLevelUnLockAndMoneyButton == 1 ||
             JSelectMenu.PistaSelect == 0 & SuspensionBreak == 0)
                 if (GUI.Button(
@@ -582,12 +585,12 @@ public class PlayerCar_SUBARU : MonoBehaviour
             GUI.color = Color.white;
         }
 
-        if (!(this.rigidbody.velocity.magnitude <= VelocityCameras))
+        if (Event.current.type == EventType.Repaint && !(this.rigidbody.velocity.magnitude <= VelocityCameras))
         {
             VelocityCameras += Time.deltaTime * 0.8f;
         }
 
-        if (!(this.rigidbody.velocity.magnitude >= VelocityCameras))
+        if (Event.current.type == EventType.Repaint && !(this.rigidbody.velocity.magnitude >= VelocityCameras))
         {
             VelocityCameras -= Time.deltaTime * 0.4f;
         }
@@ -840,7 +843,7 @@ public class PlayerCar_SUBARU : MonoBehaviour
 
             if (WhatPoint != 99)
             {
-                if (!(YouWinLost <= 2.2f))
+                if (Event.current.type == EventType.Repaint && !(YouWinLost <= 2.2f))
                 {
                     this.YouWinLost -= 0.15f;
                 }
@@ -886,7 +889,7 @@ public class PlayerCar_SUBARU : MonoBehaviour
             }
             else
             {
-                if (!(YouWinLost <= 2.2f))
+                if (Event.current.type == EventType.Repaint && !(YouWinLost <= 2.2f))
                 {
                     this.YouWinLost -= 0.15f;
                 }
@@ -909,12 +912,12 @@ public class PlayerCar_SUBARU : MonoBehaviour
                 (float)(Screen.width / 2 - Screen.height / 9 / 2), (float)(Screen.height / 1 - Screen.height / 9 / 2),
                 (float)(Screen.width / 9), (float)(Screen.height / 9)), new GUIContent(this.StrofometroDiktis));
         this.PosoRotateStrofometro = RigidbodyVelocityMagnitude * 5;
-        if (!(this.PosoRotateStrofometro <= this.rotAngle))
+        if (Event.current.type == EventType.Repaint && !(this.PosoRotateStrofometro <= this.rotAngle))
         {
             this.rotAngle += Time.deltaTime * (55 - RigidbodyVelocityMagnitude);
         }
 
-        if (!(this.PosoRotateStrofometro >= this.rotAngle))
+        if (Event.current.type == EventType.Repaint && !(this.PosoRotateStrofometro >= this.rotAngle))
         {
             this.rotAngle -= Time.deltaTime * (55 - RigidbodyVelocityMagnitude);
         }

@@ -11,7 +11,7 @@ public class RaceTests : GameTest
 		SeedRecords("00:50.00;01:00.00;01:30.00;no");
 		ToTrack(1, 1);
 		Assert.Contains("loaded level 10", Type("click PLAY"));
-		string screen = Type("wait 200");
+		string screen = Type("wait 310");
 		Assert.Contains("label: [GoGoTexture]", screen);
 		WheelCollider wheel = Script<PlayerCar_SUBARU>().RealLeftWheel;
 		Type("key down", "wait 5");
@@ -37,7 +37,7 @@ public class RaceTests : GameTest
 	{
 		SeedRecords("99:99.99;99:99.99;00:10.00;no");
 		ToTrack(1, 1);
-		string screen = Type("click PLAY", "wait 200", "trigger JPoint1", "wait 1000", "trigger JPoint2", "trigger JPoint3", "trigger JPoint4");
+		string screen = Type("click PLAY", "wait 310", "trigger JPoint1", "wait 1000", "trigger JPoint2", "trigger JPoint3", "trigger JPoint4");
 		Assert.Contains("label: Try again", screen);
 		Assert.DoesNotContain("NEXT", screen);
 		Assert.DoesNotContain("+ Cr", screen);
@@ -49,7 +49,7 @@ public class RaceTests : GameTest
 	public void HoldingATouchButtonTurnsItsInputOn()
 	{
 		ToTrack(1, 1);
-		Type("click PLAY", "wait 200");
+		Type("click PLAY", "wait 310");
 		PlayerCar_SUBARU truck = Script<PlayerCar_SUBARU>();
 		Type("touch ArrowLEFT", "wait 1");
 		Assert.Equal(1, truck.LEFT);
@@ -62,7 +62,7 @@ public class RaceTests : GameTest
 	public void PauseResumesRestartsOrExits()
 	{
 		ToTrack(1, 1);
-		Type("click PLAY", "wait 200");
+		Type("click PLAY", "wait 310");
 		string screen = Type("click | |");
 		Assert.Contains("box: PAUSE", screen);
 		Assert.Equal(0, Time.timeScale);

@@ -88,6 +88,7 @@ public class Player
 		Call(scripts, "Update");
 		for (int pass = 0; pass < 2; pass++)
 		{
+			Event.current.type = pass == 0 ? EventType.Layout : EventType.Repaint;
 			GUI.BeginPass();
 			Call(scripts, "OnGUI");
 			GUI.EndPass();

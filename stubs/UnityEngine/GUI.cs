@@ -46,6 +46,15 @@ namespace UnityEngine
 		}
 	}
 
+	public enum EventType { Layout, Repaint }
+
+	/// <summary>The GUI event that the pass under way answers; the player sends a layout and a repaint pass each frame.</summary>
+	public class Event
+	{
+		public static Event current = new Event();
+		public EventType type;
+	}
+
 	public static class GUIUtility
 	{
 		/// <summary>Turns later drawing on a real screen; text has nothing to turn.</summary>
