@@ -73,20 +73,14 @@ public class J0001Go : UnityEngine.MonoBehaviour
 		}
 		if (Rate <= 0)
 		{
-			UnityEngine.GUI.Box(new UnityEngine.Rect(((int)(UnityEngine.Screen.width / 10)), UnityEngine.Screen.height/3.5F, UnityEngine.Screen.width / 1.228F, UnityEngine.Screen.height / 2.6F) , " Rate OFFROAD MONSTER TRUCK \n Fully Developed by Brarimex Zenbetra \n If you like this Game please  \n  ");
+			UnityEngine.GUI.Box(new UnityEngine.Rect(UnityEngine.Screen.width / 10, UnityEngine.Screen.height/3.5F, UnityEngine.Screen.width / 1.228F, UnityEngine.Screen.height / 2.6F) , " Rate OFFROAD MONSTER TRUCK \n Fully Developed by Brarimex Zenbetra \n If you like this Game please  \n  ");
 			UnityEngine.GUI.color = UnityEngine.Color.green;
 			UnityEngine.GUI.Label(new UnityEngine.Rect(UnityEngine.Screen.width/3.5F, UnityEngine.Screen.height/2.3F, UnityEngine.Screen.width/1.5F, UnityEngine.Screen.height/1.2F) , @"Rate & Get Cr 20.000 !");
 			UnityEngine.GUI.color = UnityEngine.Color.white;
 			UnityEngine.GUI.skin.font = myFont1;
-			if (UnityEngine.GUI.Button(new UnityEngine.Rect(((int)(UnityEngine.Screen.width / 9)), UnityEngine.Screen.height/2F, ((int)(UnityEngine.Screen.width / 5)), ((int)(UnityEngine.Screen.height / 9))) , new UnityEngine.GUIContent(@"Rate")))
+			if (UnityEngine.GUI.Button(new UnityEngine.Rect(UnityEngine.Screen.width / 9, UnityEngine.Screen.height/2F, UnityEngine.Screen.width / 5, UnityEngine.Screen.height / 9) , new UnityEngine.GUIContent(@"Rate")))
 			{
-				float pp;
-				pp = 0;
-				float qp;
-				qp = 0;
-				pp = PlayerCar_SUBARU.FilesDataDim[1];
-				qp = pp+20000;
-				PlayerCar_SUBARU.FilesDataDim[1] = qp;
+				PlayerCar_SUBARU.FilesDataDim[1] += 20000;
 				FILES_DATA.SaveFile();
 				PlayerCar_SUBARU.FilesDataDim[0] = 120;
 				FILES_DATA.SaveFile();
@@ -108,107 +102,68 @@ public class J0001Go : UnityEngine.MonoBehaviour
 				}
 			}
 			UnityEngine.GUI.skin.font = myFont1;
-			if (UnityEngine.GUI.Button(new UnityEngine.Rect(UnityEngine.Screen.width/1.42F, UnityEngine.Screen.height/2F, ((int)(UnityEngine.Screen.width / 5)), ((int)(UnityEngine.Screen.height / 9))) , new UnityEngine.GUIContent(@"Later...")))
+			if (UnityEngine.GUI.Button(new UnityEngine.Rect(UnityEngine.Screen.width/1.42F, UnityEngine.Screen.height/2F, UnityEngine.Screen.width / 5, UnityEngine.Screen.height / 9) , new UnityEngine.GUIContent(@"Later...")))
 			{
 				PlayerCar_SUBARU.FilesDataDim[0] = 16;
 				FILES_DATA.SaveFile();
 				Rate = 888;
 			}
 			UnityEngine.GUI.skin.font = myFont1;
-			if (UnityEngine.GUI.Button(new UnityEngine.Rect(UnityEngine.Screen.width/2.55F, UnityEngine.Screen.height/2F, UnityEngine.Screen.width / 4.2F, ((int)(UnityEngine.Screen.height / 9))) , new UnityEngine.GUIContent(@"No, Thanks")))
+			if (UnityEngine.GUI.Button(new UnityEngine.Rect(UnityEngine.Screen.width/2.55F, UnityEngine.Screen.height/2F, UnityEngine.Screen.width / 4.2F, UnityEngine.Screen.height / 9) , new UnityEngine.GUIContent(@"No, Thanks")))
 			{
 				PlayerCar_SUBARU.FilesDataDim[0] = 120;
 				FILES_DATA.SaveFile();
 				Rate = 888;
 			}
 		}
-		UnityEngine.GUI.Label(new UnityEngine.Rect(0, -4, UnityEngine.Screen.width, ((int)(UnityEngine.Screen.height / 8))) , MenuTexture);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5, 1, ((int)(UnityEngine.Screen.width / 4)), ((int)(UnityEngine.Screen.height / 12))) , @"Go to Race");
-		UnityEngine.GUI.Label(new UnityEngine.Rect(UnityEngine.Screen.width/1.55F, 1, UnityEngine.Screen.width/1.4F,((int)(UnityEngine.Screen.height / 12))) , @"DRAROVO GAMES");
+		UnityEngine.GUI.Label(new UnityEngine.Rect(0, -4, UnityEngine.Screen.width, UnityEngine.Screen.height / 8) , MenuTexture);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5, 1, UnityEngine.Screen.width / 4, UnityEngine.Screen.height / 12) , @"Go to Race");
+		UnityEngine.GUI.Label(new UnityEngine.Rect(UnityEngine.Screen.width/1.55F, 1, UnityEngine.Screen.width/1.4F,UnityEngine.Screen.height / 12) , @"DRAROVO GAMES");
 		UnityEngine.GUI.Label(new UnityEngine.Rect(0, UnityEngine.Screen.height-(UnityEngine.Screen.height/9.7f), UnityEngine.Screen.width+(UnityEngine.Screen.width/4), UnityEngine.Screen.height) , MenuTextureDown);
 		if (Rate > 0)
 		{
 			TestText.text = FILES.SaveTestText;
 			LoadingText.text = string.Empty;
 			LoadingText.material.color = UnityEngine.Color.white;
-			string STR1;
-			STR1 = string.Empty;
-			string STR2;
-			STR2 = string.Empty;
-			object RecordValue1 = PlayerCar_SUBARU.Recors1[(int)JSelectMenu.PistaSelect-1];
-			if (!(RecordValue1 is string))
-			{
-				RecordValue1 = ((object)(Boo.Lang.Runtime.RuntimeServices.Coerce(RecordValue1, typeof(string))));
-			}
-			STR1 = ((string)(RecordValue1));
-			STR2 = STR1.Substring(0, 2);
+			string Record = (string)PlayerCar_SUBARU.Recors1[(int)JSelectMenu.PistaSelect-1];
 			RecorText1.material.color = UnityEngine.Color.white;
-			if (STR2 == "99")
+			if (Record.Substring(0, 2) == "99")
 			{
 				RecorText1.text = "Best time 1:  --:--.--";
 			}
 			else
 			{
-				RecorText1.text = string.Format("Best time 1:  {0:00}", (object)PlayerCar_SUBARU.Recors1[(int)JSelectMenu.PistaSelect-1]);
+				RecorText1.text = string.Format("Best time 1:  {0:00}", PlayerCar_SUBARU.Recors1[(int)JSelectMenu.PistaSelect-1]);
 			}
-			object RecordValue2 = PlayerCar_SUBARU.Recors2[(int)JSelectMenu.PistaSelect-1];
-			if (!(RecordValue2 is string))
-			{
-				RecordValue2 = ((object)(Boo.Lang.Runtime.RuntimeServices.Coerce(RecordValue2, typeof(string))));
-			}
-			STR1 = ((string)(RecordValue2));
-			STR2 = STR1.Substring(0, 2);
+			Record = (string)PlayerCar_SUBARU.Recors2[(int)JSelectMenu.PistaSelect-1];
 			RecorText2.material.color = UnityEngine.Color.white;
-			if (STR2 == "99")
+			if (Record.Substring(0, 2) == "99")
 			{
 				RecorText2.text = "Best time 2:  --:--.--";
 			}
 			else
 			{
-				RecorText2.text = string.Format("Best time 2:  {0:00}", (object)PlayerCar_SUBARU.Recors2[(int)JSelectMenu.PistaSelect-1]);
+				RecorText2.text = string.Format("Best time 2:  {0:00}", PlayerCar_SUBARU.Recors2[(int)JSelectMenu.PistaSelect-1]);
 			}
 			RecorText3.material.color = UnityEngine.Color.white;
-			RecorText3.text = string.Format("Beat Time ->  {0:00} to UNLOCK next Stage", (object)PlayerCar_SUBARU.Recors3[(int)JSelectMenu.PistaSelect-1]);
-			string TTm1;
-			TTm1 = string.Empty;
-			string TTs1;
-			TTs1 = string.Empty;
-			string TTt1;
-			TTt1 = string.Empty;
-			string TimeMa;
-			TimeMa = string.Empty;
-			string TimeMin;
-			TimeMin = string.Empty;
-			string TimeSec;
-			TimeSec = string.Empty;
-			string TimeMil;
-			TimeMil = string.Empty;
-			int INTSEC;
-			INTSEC = 0;
-			string STR;
-			STR = string.Empty;
-			object RecordValue3 = PlayerCar_SUBARU.Recors3[(int)JSelectMenu.PistaSelect-1];
-			if (!(RecordValue3 is string))
-			{
-				RecordValue3 = ((object)(Boo.Lang.Runtime.RuntimeServices.Coerce(RecordValue3, typeof(string))));
-			}
-			TimeMa = ((string)(RecordValue3));
-			TimeMin = TimeMa.Substring(0, 2);
-			TimeSec = TimeMa.Substring(3, 2);
-			TimeMil = TimeMa.Substring(6, 2);
-			INTSEC = int.Parse(TimeSec);
+			RecorText3.text = string.Format("Beat Time ->  {0:00} to UNLOCK next Stage", PlayerCar_SUBARU.Recors3[(int)JSelectMenu.PistaSelect-1]);
+			string BeatTime = (string)PlayerCar_SUBARU.Recors3[(int)JSelectMenu.PistaSelect-1];
+			string TimeMin = BeatTime.Substring(0, 2);
+			string TimeSec = BeatTime.Substring(3, 2);
+			string TimeMil = BeatTime.Substring(6, 2);
+			int INTSEC = int.Parse(TimeSec);
 			INTSEC -= 0;
-			STR = TimeMin;
+			string STR = TimeMin;
 			if (INTSEC < 10)
 			{
-				STR = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(STR, ":0"), INTSEC.ToString());
+				STR += ":0" + INTSEC;
 			}
 			else
 			{
-				STR = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(STR, ":"), INTSEC.ToString());
+				STR += ":" + INTSEC;
 			}
-			STR = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(STR, "."), TimeMil);
-			TTt1 = STR;
+			STR += "." + TimeMil;
+			string Time3os = STR;
 			INTSEC = int.Parse(TimeSec);
 			INTSEC -= 2;
 			STR = TimeMin;
@@ -219,14 +174,14 @@ public class J0001Go : UnityEngine.MonoBehaviour
 			}
 			if (INTSEC < 10)
 			{
-				STR = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(STR, ":0"), INTSEC.ToString());
+				STR += ":0" + INTSEC;
 			}
 			else
 			{
-				STR = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(STR, ":"), INTSEC.ToString());
+				STR += ":" + INTSEC;
 			}
-			STR = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(STR, "."), TimeMil);
-			TTs1 = STR;
+			STR += "." + TimeMil;
+			string Time2os = STR;
 			INTSEC = int.Parse(TimeSec);
 			INTSEC -= 4;
 			STR = TimeMin;
@@ -237,22 +192,22 @@ public class J0001Go : UnityEngine.MonoBehaviour
 			}
 			if (INTSEC < 10)
 			{
-				STR = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(STR, ":0"), INTSEC.ToString());
+				STR += ":0" + INTSEC;
 			}
 			else
 			{
-				STR = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(STR, ":"), INTSEC.ToString());
+				STR += ":" + INTSEC;
 			}
-			STR = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(STR, "."), TimeMil);
-			TTm1 = STR;
+			STR += "." + TimeMil;
+			string Time1os = STR;
 			if (INTSEC >= 0)
 			{
-				UnityEngine.GUI.Label(new UnityEngine.Rect(UnityEngine.Screen.width/8.3F, UnityEngine.Screen.height/2.2F, UnityEngine.Screen.width/1.5F, UnityEngine.Screen.height/8.2F) , new UnityEngine.GUIContent(Boo.Lang.Runtime.RuntimeServices.op_Addition(" ", TTm1), YouWin1osTexture));
-				UnityEngine.GUI.Label(new UnityEngine.Rect(UnityEngine.Screen.width/8.3F, UnityEngine.Screen.height/1.7F, UnityEngine.Screen.width/1.5F, UnityEngine.Screen.height/8.2F) , new UnityEngine.GUIContent(Boo.Lang.Runtime.RuntimeServices.op_Addition(" ", TTs1), YouWin2osTexture));
-				UnityEngine.GUI.Label(new UnityEngine.Rect(UnityEngine.Screen.width/8.3F, UnityEngine.Screen.height/1.4F, UnityEngine.Screen.width/1.5F, UnityEngine.Screen.height/8.2F) , new UnityEngine.GUIContent(Boo.Lang.Runtime.RuntimeServices.op_Addition(" ", TTt1), YouWin3osTexture));
+				UnityEngine.GUI.Label(new UnityEngine.Rect(UnityEngine.Screen.width/8.3F, UnityEngine.Screen.height/2.2F, UnityEngine.Screen.width/1.5F, UnityEngine.Screen.height/8.2F) , new UnityEngine.GUIContent(" " + Time1os, YouWin1osTexture));
+				UnityEngine.GUI.Label(new UnityEngine.Rect(UnityEngine.Screen.width/8.3F, UnityEngine.Screen.height/1.7F, UnityEngine.Screen.width/1.5F, UnityEngine.Screen.height/8.2F) , new UnityEngine.GUIContent(" " + Time2os, YouWin2osTexture));
+				UnityEngine.GUI.Label(new UnityEngine.Rect(UnityEngine.Screen.width/8.3F, UnityEngine.Screen.height/1.4F, UnityEngine.Screen.width/1.5F, UnityEngine.Screen.height/8.2F) , new UnityEngine.GUIContent(" " + Time3os, YouWin3osTexture));
 			}
 			go = 0;
-			if (UnityEngine.GUI.Button(new UnityEngine.Rect(((int)(UnityEngine.Screen.width / 9)), ((int)(UnityEngine.Screen.height / 4)), UnityEngine.Screen.width / 4.5F, ((int)(UnityEngine.Screen.height / 6))) , @"PLAY"))
+			if (UnityEngine.GUI.Button(new UnityEngine.Rect(UnityEngine.Screen.width / 9, UnityEngine.Screen.height / 4, UnityEngine.Screen.width / 4.5F, UnityEngine.Screen.height / 6) , @"PLAY"))
 			{
 				go = 1;
 				this.audio.Play();
@@ -419,7 +374,7 @@ public class J0001Go : UnityEngine.MonoBehaviour
 					}
 				}
 			}
-			if (UnityEngine.GUI.Button(new UnityEngine.Rect(5, UnityEngine.Screen.height/1.06F, ((int)(UnityEngine.Screen.width / 7)), ((int)(UnityEngine.Screen.height / 20))) , @"Cancel"))
+			if (UnityEngine.GUI.Button(new UnityEngine.Rect(5, UnityEngine.Screen.height/1.06F, UnityEngine.Screen.width / 7, UnityEngine.Screen.height / 20) , @"Cancel"))
 			{
 				this.audio.Play();
 				UnityEngine.Application.LoadLevel(8);
