@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityScript.Lang;
 
@@ -1551,111 +1550,59 @@ public class PlayerCar_SUBARU : MonoBehaviour
                         GenikoAudio.Stop();
                         RodesHitAudio.Stop();
                         CarVolume = 0;
-                        string tempSave1;
-                        tempSave1 = string.Empty;
-                        string tempSave2;
-                        tempSave2 = string.Empty;
-                        string temp;
-                        temp = string.Empty;
-                        string temp2;
-                        temp2 = string.Empty;
-                        string temp3;
-                        temp3 = string.Empty;
-                        int Recors1int;
-                        Recors1int = 0;
-                        int Recors2int;
-                        Recors2int = 0;
-                        int Recors3int;
-                        Recors3int = 0;
-                        string iMinutesSave;
-                        iMinutesSave = string.Empty;
-                        int intiMinutesSave;
-                        intiMinutesSave = default(int);
-                        iMinutesSave = iMinutes.ToString();
+                        string LapTimeDigits = iMinutes.ToString();
                         if (iSeconds < 10)
                         {
-                            iMinutesSave = RuntimeServices.op_Addition(RuntimeServices.op_Addition(iMinutesSave, "0"),
-                                iSeconds.ToString());
+                            LapTimeDigits += "0" + iSeconds;
                         }
                         else
                         {
-                            iMinutesSave = RuntimeServices.op_Addition(iMinutesSave, iSeconds.ToString());
+                            LapTimeDigits += iSeconds.ToString();
                         }
 
                         if (iHundredths < 10)
                         {
-                            iMinutesSave = RuntimeServices.op_Addition(RuntimeServices.op_Addition(iMinutesSave, "0"),
-                                iHundredths.ToString());
+                            LapTimeDigits += "0" + iHundredths;
                         }
                         else
                         {
-                            iMinutesSave = RuntimeServices.op_Addition(iMinutesSave, iHundredths.ToString());
+                            LapTimeDigits += iHundredths.ToString();
                         }
 
-                        intiMinutesSave = int.Parse(iMinutesSave) / 10000 * 6000 + int.Parse(iMinutesSave) % 10000;
-                        object _Recors1;
-                        _Recors1 = Recors1[(int) (JSelectMenu.PistaSelect - 1)];
-                        if (!(_Recors1 is string))
-                        {
-                            _Recors1 = RuntimeServices.Coerce(_Recors1, typeof(string));
-                        }
-
-                        tempSave1 = (string) _Recors1;
-                        temp = tempSave1.Substring(0, 2);
-                        temp2 = tempSave1.Substring(3, 2);
-                        temp3 = tempSave1.Substring(6, 2);
-                        tempSave1 = RuntimeServices.op_Addition(RuntimeServices.op_Addition(temp, temp2), temp3);
-                        Recors1int = int.Parse(tempSave1) / 10000 * 6000 + int.Parse(tempSave1) % 10000;
-                        object _Recors2;
-                        _Recors2 = Recors2[(int) (JSelectMenu.PistaSelect - 1)];
-                        if (!(_Recors2 is string))
-                        {
-                            _Recors2 = RuntimeServices.Coerce(_Recors2, typeof(string));
-                        }
-
-                        tempSave1 = (string) _Recors2;
-                        temp = tempSave1.Substring(0, 2);
-                        temp2 = tempSave1.Substring(3, 2);
-                        temp3 = tempSave1.Substring(6, 2);
-                        tempSave1 = RuntimeServices.op_Addition(RuntimeServices.op_Addition(temp, temp2), temp3);
-                        Recors2int = int.Parse(tempSave1) / 10000 * 6000 + int.Parse(tempSave1) % 10000;
-                        object _Recors3;
-                        _Recors3 = Recors3[(int) (JSelectMenu.PistaSelect - 1)];
-                        if (!(_Recors3 is string))
-                        {
-                            _Recors3 = RuntimeServices.Coerce(_Recors3, typeof(string));
-                        }
-
-                        tempSave1 = (string) _Recors3;
-                        temp = tempSave1.Substring(0, 2);
-                        temp2 = tempSave1.Substring(3, 2);
-                        temp3 = tempSave1.Substring(6, 2);
-                        tempSave1 = RuntimeServices.op_Addition(RuntimeServices.op_Addition(temp, temp2), temp3);
-                        Recors3int = int.Parse(tempSave1) / 10000 * 6000 + int.Parse(tempSave1) % 10000;
+                        int LapTimeHundredths = int.Parse(LapTimeDigits) / 10000 * 6000 + int.Parse(LapTimeDigits) % 10000;
+                        string RecordDigits = (string) Recors1[(int) (JSelectMenu.PistaSelect - 1)];
+                        RecordDigits = RecordDigits.Substring(0, 2) + RecordDigits.Substring(3, 2) + RecordDigits.Substring(6, 2);
+                        int Recors1int = int.Parse(RecordDigits) / 10000 * 6000 + int.Parse(RecordDigits) % 10000;
+                        RecordDigits = (string) Recors2[(int) (JSelectMenu.PistaSelect - 1)];
+                        RecordDigits = RecordDigits.Substring(0, 2) + RecordDigits.Substring(3, 2) + RecordDigits.Substring(6, 2);
+                        int Recors2int = int.Parse(RecordDigits) / 10000 * 6000 + int.Parse(RecordDigits) % 10000;
+                        RecordDigits = (string) Recors3[(int) (JSelectMenu.PistaSelect - 1)];
+                        RecordDigits = RecordDigits.Substring(0, 2) + RecordDigits.Substring(3, 2) + RecordDigits.Substring(6, 2);
+                        int Recors3int = int.Parse(RecordDigits) / 10000 * 6000 + int.Parse(RecordDigits) % 10000;
                         if (WhatPoint != 99)
                         {
-                            if (intiMinutesSave < Recors1int)
+                            if (LapTimeHundredths < Recors1int)
                             {
                                 Recors2[(int) (JSelectMenu.PistaSelect - 1)] =
                                     Recors1[(int) (JSelectMenu.PistaSelect - 1)];
                                 Recors1[(int) (JSelectMenu.PistaSelect - 1)] = LapTimeText.text;
-                                if (intiMinutesSave < Recors3int)
+                                if (LapTimeHundredths < Recors3int)
                                 {
                                     OkNoPinakas[(int) (JSelectMenu.PistaSelect - 1)] = "ok";
                                     this.WinAudio.Play();
-                                    if (intiMinutesSave < Recors3int - 400)
+                                    if (LapTimeHundredths < Recors3int - 400)
                                     {
                                         YouWinPosition = 1;
                                     }
                                     else
                                     {
-                                        if (intiMinutesSave < Recors3int - 200)
+                                        if (LapTimeHundredths < Recors3int - 200)
                                         {
                                             YouWinPosition = 2;
                                         }
                                         else
                                         {
-                                            if (intiMinutesSave < Recors3int)
+                                            if (LapTimeHundredths < Recors3int)
                                             {
                                                 YouWinPosition = 3;
                                             }
@@ -1677,26 +1624,26 @@ public class PlayerCar_SUBARU : MonoBehaviour
                             }
                             else
                             {
-                                if (intiMinutesSave < Recors2int)
+                                if (LapTimeHundredths < Recors2int)
                                 {
                                     Recors2[(int) (JSelectMenu.PistaSelect - 1)] = LapTimeText.text;
-                                    if (intiMinutesSave < Recors3int)
+                                    if (LapTimeHundredths < Recors3int)
                                     {
                                         OkNoPinakas[(int) (JSelectMenu.PistaSelect - 1)] = "ok";
                                         this.WinAudio.Play();
-                                        if (intiMinutesSave < Recors3int - 400)
+                                        if (LapTimeHundredths < Recors3int - 400)
                                         {
                                             YouWinPosition = 1;
                                         }
                                         else
                                         {
-                                            if (intiMinutesSave < Recors3int - 200)
+                                            if (LapTimeHundredths < Recors3int - 200)
                                             {
                                                 YouWinPosition = 2;
                                             }
                                             else
                                             {
-                                                if (intiMinutesSave < Recors3int)
+                                                if (LapTimeHundredths < Recors3int)
                                                 {
                                                     YouWinPosition = 3;
                                                 }
@@ -1718,23 +1665,23 @@ public class PlayerCar_SUBARU : MonoBehaviour
                                 }
                                 else
                                 {
-                                    if (intiMinutesSave < Recors3int)
+                                    if (LapTimeHundredths < Recors3int)
                                     {
                                         OkNoPinakas[(int) (JSelectMenu.PistaSelect - 1)] = "ok";
                                         this.WinAudio.Play();
-                                        if (intiMinutesSave < Recors3int - 400)
+                                        if (LapTimeHundredths < Recors3int - 400)
                                         {
                                             YouWinPosition = 1;
                                         }
                                         else
                                         {
-                                            if (intiMinutesSave < Recors3int - 200)
+                                            if (LapTimeHundredths < Recors3int - 200)
                                             {
                                                 YouWinPosition = 2;
                                             }
                                             else
                                             {
-                                                if (intiMinutesSave < Recors3int)
+                                                if (LapTimeHundredths < Recors3int)
                                                 {
                                                     YouWinPosition = 3;
                                                 }
