@@ -342,24 +342,24 @@ public class JSelectMenu : UnityEngine.MonoBehaviour
 	/// </summary>
 	public virtual void Awake()
 	{
-		car = (Start_Menu_Subaru1)((UnityEngine.Component)((UnityEngine.Component)this).transform).GetComponent(typeof(Start_Menu_Subaru1));
+		car = (Start_Menu_Subaru1)transform.GetComponent(typeof(Start_Menu_Subaru1));
 		CarVolume *= 0.5f;
-		RodesHitAudio = (UnityEngine.AudioSource)((UnityEngine.Component)this).gameObject.AddComponent(typeof(UnityEngine.AudioSource));
+		RodesHitAudio = (UnityEngine.AudioSource)gameObject.AddComponent(typeof(UnityEngine.AudioSource));
 		RodesHitAudio.loop = false;
 		RodesHitAudio.playOnAwake = false;
 		RodesHitAudio.clip = RodesHitSound;
 		RodesHitAudio.volume = CarVolume;
-		RabaAudio = (UnityEngine.AudioSource)((UnityEngine.Component)this).gameObject.AddComponent(typeof(UnityEngine.AudioSource));
+		RabaAudio = (UnityEngine.AudioSource)gameObject.AddComponent(typeof(UnityEngine.AudioSource));
 		RabaAudio.loop = false;
 		RabaAudio.playOnAwake = false;
 		RabaAudio.clip = RabaSound;
 		RabaAudio.volume = CarVolume * 0.9f;
-		MoneyAudio = (UnityEngine.AudioSource)((UnityEngine.Component)this).gameObject.AddComponent(typeof(UnityEngine.AudioSource));
+		MoneyAudio = (UnityEngine.AudioSource)gameObject.AddComponent(typeof(UnityEngine.AudioSource));
 		MoneyAudio.loop = false;
 		MoneyAudio.playOnAwake = false;
 		MoneyAudio.clip = MoneySound;
 		MoneyAudio.volume = CarVolume * 0.8f;
-		CarEngineAudio = (UnityEngine.AudioSource)((UnityEngine.Component)this).gameObject.AddComponent(typeof(UnityEngine.AudioSource));
+		CarEngineAudio = (UnityEngine.AudioSource)gameObject.AddComponent(typeof(UnityEngine.AudioSource));
 		CarEngineAudio.loop = true;
 		CarEngineAudio.playOnAwake = true;
 		CarEngineAudio.clip = CarEngineSound;
@@ -386,38 +386,36 @@ public class JSelectMenu : UnityEngine.MonoBehaviour
 		}
 		// Background images are drawn 1.5 and 1.25 screen widths wide, so their right edges fall
 		// offscreen.
-		UnityEngine.GUI.Label(new UnityEngine.Rect(((float)(0)), ((float)(-20)), ((float)(UnityEngine.Screen.width + UnityEngine.Screen.width / 2)), ((float)(UnityEngine.Screen.height))), MenuTexture);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(((float)(0)), ((float)(UnityEngine.Screen.height - UnityEngine.Screen.height / 9.7f)), ((float)(UnityEngine.Screen.width + UnityEngine.Screen.width / 4)), ((float)(UnityEngine.Screen.height))), MenuTextureDown);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(((float)(5)), ((float)(1)), ((float)(UnityEngine.Screen.width / 5)), ((float)(UnityEngine.Screen.height / 12))), "Menu");
+		UnityEngine.GUI.Label(new UnityEngine.Rect(0, -20, UnityEngine.Screen.width + UnityEngine.Screen.width / 2, UnityEngine.Screen.height), MenuTexture);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(0, UnityEngine.Screen.height - UnityEngine.Screen.height / 9.7f, UnityEngine.Screen.width + UnityEngine.Screen.width / 4, UnityEngine.Screen.height), MenuTextureDown);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5, 1, UnityEngine.Screen.width / 5, UnityEngine.Screen.height / 12), "Menu");
 		if (AllLevelUnLockAndMoneyButton == 1)
 		{
 			UnityEngine.GUI.color = UnityEngine.Color.red;
-			UnityEngine.GUI.Label(new UnityEngine.Rect(UnityEngine.Screen.width / 2.25f, ((float)(UnityEngine.Screen.height / 5)), ((float)(UnityEngine.Screen.width / 5)), ((float)(UnityEngine.Screen.height / 12))), "TEST MODE");
+			UnityEngine.GUI.Label(new UnityEngine.Rect(UnityEngine.Screen.width / 2.25f, UnityEngine.Screen.height / 5, UnityEngine.Screen.width / 5, UnityEngine.Screen.height / 12), "TEST MODE");
 			UnityEngine.GUI.color = UnityEngine.Color.white;
 		}
 		// The title is drawn twice, red and then yellow offset by a small fraction of the screen,
 		// so the red shows as a shadow.
 		UnityEngine.GUI.color = UnityEngine.Color.red;
-		UnityEngine.GUI.Label(new UnityEngine.Rect(UnityEngine.Screen.width / 3.72f, ((float)(UnityEngine.Screen.height / 70)), UnityEngine.Screen.width / 1.4f, ((float)(UnityEngine.Screen.height / 12))), "OFFROAD MONSTER TRUCK");
+		UnityEngine.GUI.Label(new UnityEngine.Rect(UnityEngine.Screen.width / 3.72f, UnityEngine.Screen.height / 70, UnityEngine.Screen.width / 1.4f, UnityEngine.Screen.height / 12), "OFFROAD MONSTER TRUCK");
 		UnityEngine.GUI.color = UnityEngine.Color.yellow;
-		UnityEngine.GUI.Label(new UnityEngine.Rect(UnityEngine.Screen.width / 3.75f, ((float)(UnityEngine.Screen.height / 69)), UnityEngine.Screen.width / 1.4f, ((float)(UnityEngine.Screen.height / 12))), "OFFROAD MONSTER TRUCK");
+		UnityEngine.GUI.Label(new UnityEngine.Rect(UnityEngine.Screen.width / 3.75f, UnityEngine.Screen.height / 69, UnityEngine.Screen.width / 1.4f, UnityEngine.Screen.height / 12), "OFFROAD MONSTER TRUCK");
 		UnityEngine.GUI.color = UnityEngine.Color.white;
 		if (LiteOrFull == 0)
 		{
-			UnityEngine.GUI.Label(new UnityEngine.Rect(UnityEngine.Screen.width / 1.25f, ((float)(UnityEngine.Screen.height / 70)), ((float)(UnityEngine.Screen.width / 5)), ((float)(UnityEngine.Screen.height / 12))), "Lite");
+			UnityEngine.GUI.Label(new UnityEngine.Rect(UnityEngine.Screen.width / 1.25f, UnityEngine.Screen.height / 70, UnityEngine.Screen.width / 5, UnityEngine.Screen.height / 12), "Lite");
 			UnityEngine.GUI.color = UnityEngine.Color.white;
 			// Shown only when IosOrAndroid is 1 and no dialog, raising or door motion is active;
 			// Update sets IosOrAndroid to 2.
 			if (RabaGoUp == 0 && BuyNewCar == 0 && DoorGoUp == 0 && IosOrAndroid == 1 && UnityEngine.GUI.Button(new UnityEngine.Rect(UnityEngine.Screen.width / 2.65f, UnityEngine.Screen.height / 1.08f, UnityEngine.Screen.width / 4f, UnityEngine.Screen.height / 13.8f), "Full Version"))
 			{
-				((UnityEngine.Component)this).audio.Play();
+				audio.Play();
 				UnityEngine.Application.OpenURL("https://itunes.apple.com/us/app/offroad-monster-truck-lite/idAPP_ID?ls=1&mt=8");
 			}
 		}
 		// Start appears only while nothing is rising and the truck is owned (price slot 0); an
 		// unowned truck gets BUY instead.
-		string text = string.Empty;
-		text = "Start";
 		if (RabaGoUp == 0)
 		{
 			// PrintPosoKostizeiC is assigned further down in this method, so this check uses the
@@ -425,7 +423,7 @@ public class JSelectMenu : UnityEngine.MonoBehaviour
 			// 5.
 			if (PlayerCar_SUBARU.FilesDataDim[((int)(PrintPosoKostizeiC + 5))] == 0)
 			{
-				if (DoorGoUp == 0 && UnityEngine.GUI.Button(new UnityEngine.Rect(((float)(UnityEngine.Screen.width / 14)), UnityEngine.Screen.height / 1.08f, UnityEngine.Screen.width / 4.5f, UnityEngine.Screen.height / 13.8f), text))
+				if (DoorGoUp == 0 && UnityEngine.GUI.Button(new UnityEngine.Rect(UnityEngine.Screen.width / 14, UnityEngine.Screen.height / 1.08f, UnityEngine.Screen.width / 4.5f, UnityEngine.Screen.height / 13.8f), "Start"))
 				{
 					// This only starts the door. The level load happens on a later pass, once
 					// UPGRADE() has set CarGo to 2.
@@ -435,8 +433,8 @@ public class JSelectMenu : UnityEngine.MonoBehaviour
 				if (CarGo == 2)
 				{
 					CarGo = 0;
-					((UnityEngine.Component)this).audio.Play();
-					((UnityEngine.Component)this).audio.pitch = ((float)(1));
+					audio.Play();
+					audio.pitch = 1;
 					// Runs the FILES create/read sequence and saves FILES_DATA before loading
 					// scene 8.
 					FILES.CreateFile();
@@ -448,7 +446,7 @@ public class JSelectMenu : UnityEngine.MonoBehaviour
 			else
 			{
 				UnityEngine.GUI.color = UnityEngine.Color.blue;
-				if (BuyNewCar == 0 && UnityEngine.GUI.Button(new UnityEngine.Rect(((float)(UnityEngine.Screen.width / 14)), UnityEngine.Screen.height / 1.08f, UnityEngine.Screen.width / 8.5f, UnityEngine.Screen.height / 13.8f), "BUY"))
+				if (BuyNewCar == 0 && UnityEngine.GUI.Button(new UnityEngine.Rect(UnityEngine.Screen.width / 14, UnityEngine.Screen.height / 1.08f, UnityEngine.Screen.width / 8.5f, UnityEngine.Screen.height / 13.8f), "BUY"))
 				{
 					BuyNewCar = 1;
 				}
@@ -460,17 +458,15 @@ public class JSelectMenu : UnityEngine.MonoBehaviour
 		// is offered in both cases.
 		if (BuyNewCar == 1)
 		{
-			float cash = default(float);
-			float carPrice = default(float);
-			carPrice = PlayerCar_SUBARU.FilesDataDim[((int)(PrintPosoKostizeiC + 5))];
-			cash = PlayerCar_SUBARU.FilesDataDim[1];
+			float carPrice = PlayerCar_SUBARU.FilesDataDim[((int)(PrintPosoKostizeiC + 5))];
+			float cash = PlayerCar_SUBARU.FilesDataDim[1];
 			if (cash - carPrice < 0)
 			{
-				UnityEngine.GUI.Box(new UnityEngine.Rect(UnityEngine.Screen.width / 3.95f, UnityEngine.Screen.height / 2.6f, ((float)(UnityEngine.Screen.width / 2)), UnityEngine.Screen.height / 3.75f), "WARNING:                      \nNot enough CASH !\n\n ");
+				UnityEngine.GUI.Box(new UnityEngine.Rect(UnityEngine.Screen.width / 3.95f, UnityEngine.Screen.height / 2.6f, UnityEngine.Screen.width / 2, UnityEngine.Screen.height / 3.75f), "WARNING:                      \nNot enough CASH !\n\n ");
 			}
 			else
 			{
-				UnityEngine.GUI.Box(new UnityEngine.Rect(UnityEngine.Screen.width / 3.95f, UnityEngine.Screen.height / 2.6f, ((float)(UnityEngine.Screen.width / 2)), UnityEngine.Screen.height / 3.75f), "BUY NEW CAR:                      \n \n\n ");
+				UnityEngine.GUI.Box(new UnityEngine.Rect(UnityEngine.Screen.width / 3.95f, UnityEngine.Screen.height / 2.6f, UnityEngine.Screen.width / 2, UnityEngine.Screen.height / 3.75f), "BUY NEW CAR:                      \n \n\n ");
 				if (UnityEngine.GUI.Button(new UnityEngine.Rect(UnityEngine.Screen.width / 3.45f, UnityEngine.Screen.height / 1.85f, UnityEngine.Screen.width / 6.1f, UnityEngine.Screen.height / 13.8f), "BUY"))
 				{
 					MoneyAudio.Play();
@@ -488,24 +484,20 @@ public class JSelectMenu : UnityEngine.MonoBehaviour
 			}
 		}
 		// Adds a flat 2500 credits and saves; the button is visible only in test mode.
-		if (AllLevelUnLockAndMoneyButton == 1 && UnityEngine.GUI.Button(new UnityEngine.Rect(((float)(UnityEngine.Screen.width / 90)), UnityEngine.Screen.height / 3.08f, UnityEngine.Screen.width / 7.1f, UnityEngine.Screen.height / 13.8f), "Cr 2500"))
+		if (AllLevelUnLockAndMoneyButton == 1 && UnityEngine.GUI.Button(new UnityEngine.Rect(UnityEngine.Screen.width / 90, UnityEngine.Screen.height / 3.08f, UnityEngine.Screen.width / 7.1f, UnityEngine.Screen.height / 13.8f), "Cr 2500"))
 		{
-			float currentCash = default(float);
-			float newCash = default(float);
 			MoneyAudio.Play();
-			currentCash = PlayerCar_SUBARU.FilesDataDim[1];
-			newCash = currentCash + 2500;
-			PlayerCar_SUBARU.FilesDataDim[1] = newCash;
+			PlayerCar_SUBARU.FilesDataDim[1] += 2500;
 			FILES_DATA.SaveFile();
 		}
 		UnityEngine.GUI.color = UnityEngine.Color.green;
 		// Credits are shown as the raw float in slot 1.
-		UnityEngine.GUI.Label(new UnityEngine.Rect(((float)(UnityEngine.Screen.width / 90)), UnityEngine.Screen.height / 9.08f, UnityEngine.Screen.width / 5.5f, UnityEngine.Screen.height / 1.2f), "Cr " + PlayerCar_SUBARU.FilesDataDim[1]);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(UnityEngine.Screen.width / 90, UnityEngine.Screen.height / 9.08f, UnityEngine.Screen.width / 5.5f, UnityEngine.Screen.height / 1.2f), "Cr " + PlayerCar_SUBARU.FilesDataDim[1]);
 		UnityEngine.GUI.color = UnityEngine.Color.yellow;
 		PioCarExo = PlayerCar_SUBARU.FilesDataDim[2];
 		PosoUpdateExo = PlayerCar_SUBARU.FilesDataDim[((int)(PioCarExo * 3 + 15))];
 		// Shown power is 500 plus 50 per engine level, so level 4 reads as 700HP.
-		UnityEngine.GUI.Label(new UnityEngine.Rect(((float)(UnityEngine.Screen.width / 90)), UnityEngine.Screen.height / 5.1f, UnityEngine.Screen.width / 5.5f, UnityEngine.Screen.height / 1.2f), 500 + PosoUpdateExo * 50 + "HP  #" + PlayerCar_SUBARU.FilesDataDim[2]);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(UnityEngine.Screen.width / 90, UnityEngine.Screen.height / 5.1f, UnityEngine.Screen.width / 5.5f, UnityEngine.Screen.height / 1.2f), 500 + PosoUpdateExo * 50 + "HP  #" + PlayerCar_SUBARU.FilesDataDim[2]);
 		UnityEngine.GUI.color = UnityEngine.Color.white;
 		PosoUpdateExo1 = PlayerCar_SUBARU.FilesDataDim[((int)(PioCarExo * 3 + 15))];
 		PosoUpdateExo2 = PlayerCar_SUBARU.FilesDataDim[((int)(PioCarExo * 3 + 16))];
@@ -553,7 +545,7 @@ public class JSelectMenu : UnityEngine.MonoBehaviour
 		{
 			UpgradePrintTexture = Upgrade10_10Texture;
 		}
-		UnityEngine.GUI.Label(new UnityEngine.Rect(((float)(UnityEngine.Screen.width / 90)), UnityEngine.Screen.height / 6.2f, UnityEngine.Screen.width / 9.5f, UnityEngine.Screen.height / 13.8f), UpgradePrintTexture);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(UnityEngine.Screen.width / 90, UnityEngine.Screen.height / 6.2f, UnityEngine.Screen.width / 9.5f, UnityEngine.Screen.height / 13.8f), UpgradePrintTexture);
 		// Refreshed on each pass from the selected truck; the Start/BUY block above and the buy
 		// dialog also read it.
 		PrintPosoKostizeiC = PlayerCar_SUBARU.FilesDataDim[2];
@@ -579,15 +571,14 @@ public class JSelectMenu : UnityEngine.MonoBehaviour
 			// the panel, badges and part buttons draw only then.
 			if (UpgradeEngine != 1 && UpgradeSuspension != 1 && UpgradeWheels != 1 && UpgradeEngine != 333 && UpgradeSuspension != 333 && UpgradeWheels != 333)
 			{
-				UnityEngine.GUI.Box(new UnityEngine.Rect(((float)(UnityEngine.Screen.width / 98)), UnityEngine.Screen.height / 1.6f, UnityEngine.Screen.width / 1.02f, UnityEngine.Screen.height / 2.75f), "                                                                             UPGRADE:\n \n\n ");
-				UnityEngine.GUI.Label(new UnityEngine.Rect(((float)(UnityEngine.Screen.width / 20)), UnityEngine.Screen.height / 1.52f, UnityEngine.Screen.width / 5.5f, UnityEngine.Screen.height / 1.2f), MenuEngineTexture);
+				UnityEngine.GUI.Box(new UnityEngine.Rect(UnityEngine.Screen.width / 98, UnityEngine.Screen.height / 1.6f, UnityEngine.Screen.width / 1.02f, UnityEngine.Screen.height / 2.75f), "                                                                             UPGRADE:\n \n\n ");
+				UnityEngine.GUI.Label(new UnityEngine.Rect(UnityEngine.Screen.width / 20, UnityEngine.Screen.height / 1.52f, UnityEngine.Screen.width / 5.5f, UnityEngine.Screen.height / 1.2f), MenuEngineTexture);
 				UnityEngine.GUI.Label(new UnityEngine.Rect(UnityEngine.Screen.width / 3.15f, UnityEngine.Screen.height / 1.52f, UnityEngine.Screen.width / 5.5f, UnityEngine.Screen.height / 1.2f), MenuSuspensionTexture);
 				UnityEngine.GUI.Label(new UnityEngine.Rect(UnityEngine.Screen.width / 1.7f, UnityEngine.Screen.height / 1.52f, UnityEngine.Screen.width / 5.5f, UnityEngine.Screen.height / 1.2f), MenuWheelTexture);
 			}
 			// Cash is read once here and used for all three affordability checks and for the
 			// subtraction on BUY.
-			float availableCash = default(float);
-			availableCash = PlayerCar_SUBARU.FilesDataDim[1];
+			float availableCash = PlayerCar_SUBARU.FilesDataDim[1];
 			// Engine badge from the rounded engine level; suspension and wheels follow the same
 			// pattern.
 			PosoUpdateExoABS1 = UnityEngine.Mathf.Round(PosoUpdateExo1);
@@ -633,7 +624,7 @@ public class JSelectMenu : UnityEngine.MonoBehaviour
 			}
 			if (UpgradeEngine != 1 && UpgradeSuspension != 1 && UpgradeWheels != 1 && UpgradeEngine != 333 && UpgradeSuspension != 333 && UpgradeWheels != 333)
 			{
-				UnityEngine.GUI.Label(new UnityEngine.Rect(((float)(UnityEngine.Screen.width / 20)), UnityEngine.Screen.height / 1.2f, UnityEngine.Screen.width / 5.5f, UnityEngine.Screen.height / 13.8f), UpgradePrintTexture);
+				UnityEngine.GUI.Label(new UnityEngine.Rect(UnityEngine.Screen.width / 20, UnityEngine.Screen.height / 1.2f, UnityEngine.Screen.width / 5.5f, UnityEngine.Screen.height / 13.8f), UpgradePrintTexture);
 			}
 			PosoUpdateExoABS2 = UnityEngine.Mathf.Round(PosoUpdateExo2);
 			if (PosoUpdateExoABS2 == 1)
@@ -728,7 +719,7 @@ public class JSelectMenu : UnityEngine.MonoBehaviour
 			// The engine price button shows level * 750 and disappears at level 10. A click opens
 			// the confirm dialog (1) when cash covers the price, otherwise the warning (333). For
 			// example, level 3 costs 2250, so 2000 cash opens the warning.
-			if (UpgradeEngine != 1 && UpgradeSuspension != 1 && UpgradeWheels != 1 && UpgradeEngine != 333 && UpgradeSuspension != 333 && UpgradeWheels != 333 && !(PosoUpdateExoABS1 >= 10) && UnityEngine.GUI.Button(new UnityEngine.Rect(((float)(UnityEngine.Screen.width / 20)), UnityEngine.Screen.height / 1.12f, UnityEngine.Screen.width / 5.5f, UnityEngine.Screen.height / 13.8f), "Cr " + PosoUpdateExoABS1 * PosoNaKostizounTaUpgrade) && !(PosoUpdateExoABS1 >= 10))
+			if (UpgradeEngine != 1 && UpgradeSuspension != 1 && UpgradeWheels != 1 && UpgradeEngine != 333 && UpgradeSuspension != 333 && UpgradeWheels != 333 && !(PosoUpdateExoABS1 >= 10) && UnityEngine.GUI.Button(new UnityEngine.Rect(UnityEngine.Screen.width / 20, UnityEngine.Screen.height / 1.12f, UnityEngine.Screen.width / 5.5f, UnityEngine.Screen.height / 13.8f), "Cr " + PosoUpdateExoABS1 * PosoNaKostizounTaUpgrade) && !(PosoUpdateExoABS1 >= 10))
 			{
 				if (!(availableCash < PosoUpdateExoABS1 * PosoNaKostizounTaUpgrade))
 				{
@@ -741,7 +732,7 @@ public class JSelectMenu : UnityEngine.MonoBehaviour
 			}
 			if (UpgradeEngine == 1)
 			{
-				UnityEngine.GUI.Box(new UnityEngine.Rect(UnityEngine.Screen.width / 3.95f, UnityEngine.Screen.height / 2.6f, ((float)(UnityEngine.Screen.width / 2)), UnityEngine.Screen.height / 3.75f), "UPGRADE ENGINE:                      \n \n\n ");
+				UnityEngine.GUI.Box(new UnityEngine.Rect(UnityEngine.Screen.width / 3.95f, UnityEngine.Screen.height / 2.6f, UnityEngine.Screen.width / 2, UnityEngine.Screen.height / 3.75f), "UPGRADE ENGINE:                      \n \n\n ");
 				if (UnityEngine.GUI.Button(new UnityEngine.Rect(UnityEngine.Screen.width / 3.45f, UnityEngine.Screen.height / 1.85f, UnityEngine.Screen.width / 6.1f, UnityEngine.Screen.height / 13.8f), "BUY"))
 				{
 					MoneyAudio.Play();
@@ -776,7 +767,7 @@ public class JSelectMenu : UnityEngine.MonoBehaviour
 			}
 			if (UpgradeSuspension == 1)
 			{
-				UnityEngine.GUI.Box(new UnityEngine.Rect(UnityEngine.Screen.width / 3.95f, UnityEngine.Screen.height / 2.6f, ((float)(UnityEngine.Screen.width / 2)), UnityEngine.Screen.height / 3.75f), "UPGRADE SUSPENSION:                      \n \n\n ");
+				UnityEngine.GUI.Box(new UnityEngine.Rect(UnityEngine.Screen.width / 3.95f, UnityEngine.Screen.height / 2.6f, UnityEngine.Screen.width / 2, UnityEngine.Screen.height / 3.75f), "UPGRADE SUSPENSION:                      \n \n\n ");
 				if (UnityEngine.GUI.Button(new UnityEngine.Rect(UnityEngine.Screen.width / 3.45f, UnityEngine.Screen.height / 1.85f, UnityEngine.Screen.width / 6.1f, UnityEngine.Screen.height / 13.8f), "BUY"))
 				{
 					MoneyAudio.Play();
@@ -807,7 +798,7 @@ public class JSelectMenu : UnityEngine.MonoBehaviour
 			}
 			if (UpgradeWheels == 1)
 			{
-				UnityEngine.GUI.Box(new UnityEngine.Rect(UnityEngine.Screen.width / 3.95f, UnityEngine.Screen.height / 2.6f, ((float)(UnityEngine.Screen.width / 2)), UnityEngine.Screen.height / 3.75f), "UPGRADE WHEELS:                      \n \n\n ");
+				UnityEngine.GUI.Box(new UnityEngine.Rect(UnityEngine.Screen.width / 3.95f, UnityEngine.Screen.height / 2.6f, UnityEngine.Screen.width / 2, UnityEngine.Screen.height / 3.75f), "UPGRADE WHEELS:                      \n \n\n ");
 				if (UnityEngine.GUI.Button(new UnityEngine.Rect(UnityEngine.Screen.width / 3.45f, UnityEngine.Screen.height / 1.85f, UnityEngine.Screen.width / 6.1f, UnityEngine.Screen.height / 13.8f), "BUY"))
 				{
 					MoneyAudio.Play();
@@ -827,7 +818,7 @@ public class JSelectMenu : UnityEngine.MonoBehaviour
 			// One warning box is shared by all three parts, and its CANCEL clears every flag.
 			if (UpgradeEngine == 333 || UpgradeSuspension == 333 || UpgradeWheels == 333)
 			{
-				UnityEngine.GUI.Box(new UnityEngine.Rect(UnityEngine.Screen.width / 3.95f, UnityEngine.Screen.height / 2.6f, ((float)(UnityEngine.Screen.width / 2)), UnityEngine.Screen.height / 3.75f), "WARNING:                      \nNot enough CASH !\n\n ");
+				UnityEngine.GUI.Box(new UnityEngine.Rect(UnityEngine.Screen.width / 3.95f, UnityEngine.Screen.height / 2.6f, UnityEngine.Screen.width / 2, UnityEngine.Screen.height / 3.75f), "WARNING:                      \nNot enough CASH !\n\n ");
 				if (UnityEngine.GUI.Button(new UnityEngine.Rect(UnityEngine.Screen.width / 1.8f, UnityEngine.Screen.height / 1.85f, UnityEngine.Screen.width / 6.1f, UnityEngine.Screen.height / 13.8f), "CANCEL"))
 				{
 					UpgradeEngine = 0;
@@ -859,8 +850,8 @@ public class JSelectMenu : UnityEngine.MonoBehaviour
 			}
 			if (UnityEngine.GUI.Button(new UnityEngine.Rect(UnityEngine.Screen.width / 1.1f, UnityEngine.Screen.height / 9.08f, UnityEngine.Screen.width / 14.5f, UnityEngine.Screen.height / 11.8f), "  "))
 			{
-				((UnityEngine.Component)this).audio.Play();
-				((UnityEngine.Component)this).audio.pitch = ((float)(1));
+				audio.Play();
+				audio.pitch = 1;
 				UnityEngine.Application.LoadLevel(7);
 			}
 			if (UnityEngine.Screen.width < 500)
@@ -875,11 +866,11 @@ public class JSelectMenu : UnityEngine.MonoBehaviour
 		// Next truck: going past PosaCarExo wraps to 1, so with 6 trucks the steps are 6 → 7 → 1.
 		// Setting PioJeepExoSave makes Update reposition the trucks, and slot 2 records the choice
 		// for the next save.
-		if (RabaGoUp == 0 && BuyNewCar == 0 && DoorGoUp == 0 && UnityEngine.GUI.Button(new UnityEngine.Rect(UnityEngine.Screen.width / 1.06f, UnityEngine.Screen.height / 1.82f, ((float)(UnityEngine.Screen.width / 22)), ((float)(UnityEngine.Screen.height / 6))), ">"))
+		if (RabaGoUp == 0 && BuyNewCar == 0 && DoorGoUp == 0 && UnityEngine.GUI.Button(new UnityEngine.Rect(UnityEngine.Screen.width / 1.06f, UnityEngine.Screen.height / 1.82f, UnityEngine.Screen.width / 22, UnityEngine.Screen.height / 6), ">"))
 		{
 			PioJeepExo += 1;
 			PioJeepExoSave = PioJeepExo;
-			if (!(((float)(PioJeepExo)) <= PosaCarExo))
+			if (!(PioJeepExo <= PosaCarExo))
 			{
 				PioJeepExo = 1;
 				PioJeepExoSave = 1;
@@ -887,11 +878,11 @@ public class JSelectMenu : UnityEngine.MonoBehaviour
 			PlayerCar_SUBARU.FilesDataDim[2] = PioJeepExo;
 		}
 		// Previous truck: going below 1 wraps to PosaCarExo, so the steps are 1 → 0 → 6.
-		if (RabaGoUp == 0 && BuyNewCar == 0 && DoorGoUp == 0 && UnityEngine.GUI.Button(new UnityEngine.Rect(((float)(UnityEngine.Screen.width / 95)), UnityEngine.Screen.height / 1.82f, ((float)(UnityEngine.Screen.width / 23)), ((float)(UnityEngine.Screen.height / 6))), "<"))
+		if (RabaGoUp == 0 && BuyNewCar == 0 && DoorGoUp == 0 && UnityEngine.GUI.Button(new UnityEngine.Rect(UnityEngine.Screen.width / 95, UnityEngine.Screen.height / 1.82f, UnityEngine.Screen.width / 23, UnityEngine.Screen.height / 6), "<"))
 		{
 			PioJeepExo -= 1;
 			PioJeepExoSave = PioJeepExo;
-			if (((float)(PioJeepExo)) < 1)
+			if (PioJeepExo < 1)
 			{
 				PioJeepExo = ((int)PosaCarExo);
 				PioJeepExoSave = ((int)PosaCarExo);
@@ -923,7 +914,7 @@ public class JSelectMenu : UnityEngine.MonoBehaviour
 		DoorY = 0f;
 		DoorGoUp = 0;
 		DoorYpsosSave = DoorMprostaGameObject.transform.position.y;
-		((UnityEngine.Component)this).audio.Stop();
+		audio.Stop();
 		WhatCameraSelect = 1;
 		CameraDistance = 42f;
 		CameraHeight = 1f;
@@ -938,7 +929,7 @@ public class JSelectMenu : UnityEngine.MonoBehaviour
 		FILES_DATA.ReadFile();
 		FILES_DATA.SaveFile();
 		PioJeepExo = ((int)PlayerCar_SUBARU.FilesDataDim[2]);
-		PioJeepExoSave = (PioJeepExo = ((int)PlayerCar_SUBARU.FilesDataDim[2]));
+		PioJeepExoSave = PioJeepExo;
 	}
 
 	/// <summary>
