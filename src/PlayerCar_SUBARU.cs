@@ -503,7 +503,7 @@ public class PlayerCar_SUBARU : MonoBehaviour
             JSelectMenu.PistaSelect == 0 & SuspensionBreak == 0)
                 if (GUI.Button(
                     new Rect(
-                        (float)(Screen.width / 90), (float)(Screen.height / 3), (float)(Screen.width / 10), (float)(Screen.height / 20)),
+                        Screen.width / 90, Screen.height / 3, Screen.width / 10, Screen.height / 20),
                     "Nitro"))
                 {
                     NitroBottonGUI = 1;
@@ -514,7 +514,7 @@ public class PlayerCar_SUBARU : MonoBehaviour
         {
             GUI.color = Color.blue;
             GUI.Label(
-                new Rect((float)(Screen.width / 99), Screen.height / 1.6f, (float)(Screen.width / 2), (float)(Screen.height / 8)),
+                new Rect(Screen.width / 99, Screen.height / 1.6f, Screen.width / 2, Screen.height / 8),
                 NitroPosaExo + " ");
             GUI.color = Color.white;
         }
@@ -533,10 +533,10 @@ public class PlayerCar_SUBARU : MonoBehaviour
 
         GUI.Label(
             new Rect(
-                (float)(0 - Screen.width / 50),
+                0 - Screen.width / 50,
                 Screen.height / 5.2f,
-                (float)(Screen.width / 2),
-                (float)(Screen.height / 8)),
+                Screen.width / 2,
+                Screen.height / 8),
             SuspensionTisEkatoTexture);
         if (SuspensionTisEkatoInt <= 15)
         {
@@ -565,16 +565,16 @@ public class PlayerCar_SUBARU : MonoBehaviour
 
         GUI.Label(
             new Rect(
-                (float)(Screen.width / 15),
+                Screen.width / 15,
                 Screen.height / 4.5f,
-                (float)(Screen.width / 2),
-                (float)(Screen.height / 8)),
+                Screen.width / 2,
+                Screen.height / 8),
             SuspensionTisEkatoInt + "%");
         GUI.color = Color.white;
         if (SuspensionBreak == 1 && !(PosoUpgradeSuspension >= 10))
         {
             GUI.Box(
-                new Rect((float)(Screen.width / 10), Screen.height / 3.5f, Screen.width / 1.228f,
+                new Rect(Screen.width / 10, Screen.height / 3.5f, Screen.width / 1.228f,
                     Screen.height / 2.6f),
                 " Suspension Broken \n \n IMPORTANT: \n ");
             GUI.color = Color.green;
@@ -600,7 +600,7 @@ public class PlayerCar_SUBARU : MonoBehaviour
             GUI.skin.font = myFontNormal;
             if (GUI.Button(
                 new Rect(
-                    (float)(Screen.width / 1.12), (float)(placepauze), (float)(Screen.width / 10), (float)(Screen.height / 20)),
+                    (float)(Screen.width / 1.12), placepauze, Screen.width / 10, Screen.height / 20),
                 "| |"))
             {
                 this.PauseMenu = 1;
@@ -611,7 +611,7 @@ public class PlayerCar_SUBARU : MonoBehaviour
 
         GUI.skin.font = this.myFont1;
         GUI.Label(
-            new Rect((float)0, (float)(placepauze), (float)(Screen.width / 2), (float)(Screen.height / 15)),
+            new Rect(0, placepauze, Screen.width / 2, Screen.height / 15),
             new GUIContent(this.LapTimeText.text, this.icon));
         GUI.skin.font = myFontNormal;
         if (PauseMenu == 1)
@@ -619,12 +619,12 @@ public class PlayerCar_SUBARU : MonoBehaviour
             Time.timeScale = 0f;
             SuspensionBreak = 0;
             GUI.Box(
-                new Rect((float)(Screen.width / 10), Screen.height / 3.5f, Screen.width / 1.228f, Screen.height / 2.6f),
+                new Rect(Screen.width / 10, Screen.height / 3.5f, Screen.width / 1.228f, Screen.height / 2.6f),
                 " PAUSE \n  \n ");
             GUI.skin.font = myFontNormal;
             if (GUI.Button(
                 new Rect(
-                    (float)(Screen.width / 1.12), (float)(placepauze), (float)(Screen.width / 10), (float)(Screen.height / 20)),
+                    (float)(Screen.width / 1.12), placepauze, Screen.width / 10, Screen.height / 20),
                 "<-"))
             {
                 this.PauseMenu = 0;
@@ -634,7 +634,7 @@ public class PlayerCar_SUBARU : MonoBehaviour
 
             GUI.skin.font = this.myFont1;
             if (GUI.Button(
-                new Rect((float)(Screen.width / 9), Screen.height / 2f, (float)(Screen.width / 5), (float)(Screen.height / 9)),
+                new Rect(Screen.width / 9, Screen.height / 2f, Screen.width / 5, Screen.height / 9),
                 new GUIContent("RESTART")))
             {
                 this.PauseMenu = 0;
@@ -644,7 +644,7 @@ public class PlayerCar_SUBARU : MonoBehaviour
 
             GUI.skin.font = this.myFont1;
             if (GUI.Button(
-                new Rect(Screen.width / 1.42f, Screen.height / 2f, (float)(Screen.width / 5), (float)(Screen.height / 9)),
+                new Rect(Screen.width / 1.42f, Screen.height / 2f, Screen.width / 5, Screen.height / 9),
                 new GUIContent("EXIT")))
             {
                 this.PauseMenu = 0;
@@ -729,7 +729,7 @@ public class PlayerCar_SUBARU : MonoBehaviour
             }
 
             GUI.Box(
-                new Rect((float)(Screen.width / 10), Screen.height / 3.85f, Screen.width / 1.228f, Screen.height / 2.6f),
+                new Rect(Screen.width / 10, Screen.height / 3.85f, Screen.width / 1.228f, Screen.height / 2.6f),
                 "  \n  \n ");
             Point1 = 9999;
             Point2 = 9999;
@@ -737,7 +737,7 @@ public class PlayerCar_SUBARU : MonoBehaviour
             Point4 = 9999;
             GUI.skin.font = myFont1;
             if (GUI.Button(
-                new Rect((float)(Screen.width / 9), Screen.height / 2f, (float)(Screen.width / 5), (float)(Screen.height / 9)),
+                new Rect(Screen.width / 9, Screen.height / 2f, Screen.width / 5, Screen.height / 9),
                 new GUIContent("RESTART")))
             {
                 Point1 = 0;
@@ -771,7 +771,7 @@ public class PlayerCar_SUBARU : MonoBehaviour
 
             GUI.skin.font = this.myFont1;
             if (GUI.Button(
-                new Rect(Screen.width / 1.42f, Screen.height / 2f, (float)(Screen.width / 5), (float)(Screen.height / 9)),
+                new Rect(Screen.width / 1.42f, Screen.height / 2f, Screen.width / 5, Screen.height / 9),
                 new GUIContent("EXIT")))
             {
                 Point1 = 0;
@@ -853,7 +853,7 @@ public class PlayerCar_SUBARU : MonoBehaviour
                         Screen.width / YouWinLost, Screen.height / YouWinLost), new GUIContent(this.YouWinTexture));
                 GUI.skin.font = myFont1;
                 if (GUI.Button(
-                    new Rect(Screen.width / 2.45f, Screen.height / 2.2f, (float)(Screen.width / 5), (float)(Screen.height / 6)),
+                    new Rect(Screen.width / 2.45f, Screen.height / 2.2f, Screen.width / 5, Screen.height / 6),
                     new GUIContent("NEXT")))
                 {
                     Point1 = 0;
@@ -902,14 +902,14 @@ public class PlayerCar_SUBARU : MonoBehaviour
 
         GUI.Label(
             new Rect(
-                (float)(Screen.width / 2 - Screen.height / 8 / 2), (float)(Screen.height / 1 - Screen.height / 8 / 2),
-                (float)(Screen.width / 8), (float)(Screen.height / 8)), new GUIContent(this.StrofometroKantran));
-        this.pivotPoint = new Vector2((float)(Screen.width / 2), (float)(Screen.height / 1));
+                Screen.width / 2 - Screen.height / 8 / 2, Screen.height / 1 - Screen.height / 8 / 2,
+                Screen.width / 8, Screen.height / 8), new GUIContent(this.StrofometroKantran));
+        this.pivotPoint = new Vector2(Screen.width / 2, Screen.height / 1);
         GUIUtility.RotateAroundPivot(this.rotAngle, this.pivotPoint);
         GUI.Label(
             new Rect(
-                (float)(Screen.width / 2 - Screen.height / 9 / 2), (float)(Screen.height / 1 - Screen.height / 9 / 2),
-                (float)(Screen.width / 9), (float)(Screen.height / 9)), new GUIContent(this.StrofometroDiktis));
+                Screen.width / 2 - Screen.height / 9 / 2, Screen.height / 1 - Screen.height / 9 / 2,
+                Screen.width / 9, Screen.height / 9), new GUIContent(this.StrofometroDiktis));
         this.PosoRotateStrofometro = RigidbodyVelocityMagnitude * 5;
         if (Event.current.type == EventType.Repaint && !(this.PosoRotateStrofometro <= this.rotAngle))
         {
@@ -924,7 +924,7 @@ public class PlayerCar_SUBARU : MonoBehaviour
 
     public virtual void Awake()
     {
-        this.car = (PlayerCar_SUBARU) ((Component) this.transform).GetComponent(typeof(PlayerCar_SUBARU));
+        this.car = (PlayerCar_SUBARU) this.transform.GetComponent(typeof(PlayerCar_SUBARU));
         this.CarVolume *= 0.4f;
         this.CarAudio = (AudioSource) this.gameObject.AddComponent(typeof(AudioSource));
         this.CarAudio.loop = true;
@@ -1962,17 +1962,17 @@ public class PlayerCar_SUBARU : MonoBehaviour
         }
 
         this.EngineRPM = (FrontLeftWheelrpm + FrontRightWheelrpm + RealLeftWheelrpm +
-                          RealRightWheelrpm) / 4 * GearRatio[(int) CurrentGear];
+                          RealRightWheelrpm) / 4 * GearRatio[CurrentGear];
         this.Speed = Mathf.Abs((FrontLeftWheelrpm + FrontRightWheelrpm + RealLeftWheelrpm + RealRightWheelrpm) / 4 /
                                7.1f);
         if (Go321Int > 0)
         {
-            if (this.UP == 1 && !((float) this.GKAZI >= 0.6f))
+            if (this.UP == 1 && !(this.GKAZI >= 0.6f))
             {
                 this.GKAZI += 0.02f;
             }
 
-            if (!((float) this.GKAZI <= 0.9f))
+            if (!(this.GKAZI <= 0.9f))
             {
                 this.GKAZI -= 0.1f;
             }
@@ -1982,7 +1982,7 @@ public class PlayerCar_SUBARU : MonoBehaviour
                 this.CarAudio.Play();
             }
 
-            this.CarAudio.pitch = Mathf.Abs((float) this.GKAZI) + 0.6f;
+            this.CarAudio.pitch = Mathf.Abs(this.GKAZI) + 0.6f;
         }
         else
         {
@@ -2022,21 +2022,21 @@ public class PlayerCar_SUBARU : MonoBehaviour
 
             if (NitroOn == 1)
             {
-                if (!((float) this.NitroSound >= 0.4f))
+                if (!(this.NitroSound >= 0.4f))
                 {
                     this.NitroSound += Time.deltaTime * 0.5f;
                 }
             }
             else
             {
-                if (!((float) this.NitroSound <= 0))
+                if (!(this.NitroSound <= 0))
                 {
                     this.NitroSound -= Time.deltaTime * 0.6f;
                 }
             }
 
             this.CarAudio.pitch = Mathf.Abs(
-                (float) this.GkaziSound / 2.2f) + 0.6f + (float) this.ProsthetoSound + (float) this.NitroSound;
+                this.GkaziSound / 2.2f) + 0.6f + this.ProsthetoSound + this.NitroSound;
         }
 
         if (this.FrontLeftWheel == null || this.FrontRightWheel == null || this.RealLeftWheel == null ||
@@ -2054,7 +2054,7 @@ public class PlayerCar_SUBARU : MonoBehaviour
         {
             if (!(Speed > 2))
             {
-                if (!(((Component) this.rigidbody).rigidbody.velocity.magnitude >= 1))
+                if (!(this.rigidbody.velocity.magnitude >= 1))
                 {
                     if (!(GkaziSound <= 0))
                     {
@@ -2068,7 +2068,7 @@ public class PlayerCar_SUBARU : MonoBehaviour
         {
             if (!(Speed > 2))
             {
-                if (!(((Component) this.rigidbody).rigidbody.velocity.magnitude >= 1))
+                if (!(this.rigidbody.velocity.magnitude >= 1))
                 {
                     if (!(GkaziSound >= 0))
                     {
@@ -2078,7 +2078,7 @@ public class PlayerCar_SUBARU : MonoBehaviour
             }
         }
 
-        if (UP == 1 && !((float) GkaziSound >= 0.8f) && Go321Int <= 0)
+        if (UP == 1 && !(GkaziSound >= 0.8f) && Go321Int <= 0)
         {
             if (!(EngineRPM <= 0))
             {
@@ -2103,7 +2103,7 @@ public class PlayerCar_SUBARU : MonoBehaviour
             GkaziSound -= 0.02f;
         }
 
-        if (DOWN == 1 && !((float) GkaziSound <= -0.6f) && Go321Int <= 0)
+        if (DOWN == 1 && !(GkaziSound <= -0.6f) && Go321Int <= 0)
         {
             if (!(EngineRPM >= 0))
             {
@@ -2123,7 +2123,7 @@ public class PlayerCar_SUBARU : MonoBehaviour
             }
         }
 
-        if (DOWN == 0 && !((float) GkaziSound >= 0) && Go321Int <= 0)
+        if (DOWN == 0 && !(GkaziSound >= 0) && Go321Int <= 0)
         {
             if (!(EngineRPM >= 0))
             {
@@ -2131,36 +2131,36 @@ public class PlayerCar_SUBARU : MonoBehaviour
             }
         }
 
-        if (UP == 1 && !((float) GKAZI >= 1f) && Go321Int <= 0)
+        if (UP == 1 && !(GKAZI >= 1f) && Go321Int <= 0)
         {
             this.GKAZI += 0.05f;
             this.GetGkazi = this.GKAZI;
         }
 
-        if (UP == 0 && !((float) GKAZI <= 0) && Go321Int <= 0)
+        if (UP == 0 && !(GKAZI <= 0) && Go321Int <= 0)
         {
             this.GKAZI -= 0.1f;
             this.GetGkazi = this.GKAZI;
         }
 
-        if (DOWN == 1 && !((float) GKAZI <= -1f) && Go321Int <= 0)
+        if (DOWN == 1 && !(GKAZI <= -1f) && Go321Int <= 0)
         {
             this.GKAZI -= 0.2f;
             this.GetGkazi = this.GKAZI;
         }
 
-        if (DOWN == 0 && !((float) GKAZI >= 0) && Go321Int <= 0)
+        if (DOWN == 0 && !(GKAZI >= 0) && Go321Int <= 0)
         {
             this.GKAZI += 0.2f;
             this.GetGkazi = this.GKAZI;
         }
 
         this.MaxSpeed = 29 + this.PosoUpgradeEngine * 0.8f;
-        if (!(Speed >= MaxSpeed) && !((float) this.GetGkazi <= 0))
+        if (!(Speed >= MaxSpeed) && !(this.GetGkazi <= 0))
         {
             this.throttle = this.Prosorina_EngineTorque /
-                            (float) this.GearRatio[(int) this.CurrentGear] *
-                            (float) this.GetGkazi;
+                            this.GearRatio[this.CurrentGear] *
+                            this.GetGkazi;
             if (this.FrontLeftWheel != null)
             {
                 this.FrontLeftWheel.brakeTorque = 0;
@@ -2183,9 +2183,9 @@ public class PlayerCar_SUBARU : MonoBehaviour
         }
         else
         {
-            if (!((float) this.GetGkazi >= 0))
+            if (!(this.GetGkazi >= 0))
             {
-                if (!((float) FrontLeftWheelrpm <= 0))
+                if (!(FrontLeftWheelrpm <= 0))
                 {
                     if (this.FrontLeftWheel != null)
                     {
@@ -2211,7 +2211,7 @@ public class PlayerCar_SUBARU : MonoBehaviour
                 }
                 else
                 {
-                    if (!((float) FrontLeftWheelrpm > 0))
+                    if (!(FrontLeftWheelrpm > 0))
                     {
                         if (this.FrontLeftWheel != null)
                         {
@@ -2235,11 +2235,11 @@ public class PlayerCar_SUBARU : MonoBehaviour
                     }
                 }
 
-                if (!((float) FrontLeftWheelrpm <= -150))
+                if (!(FrontLeftWheelrpm <= -150))
                 {
                     this.throttle = this.Prosorina_EngineTorque /
-                                    (float) this.GearRatio[(int) CurrentGear] *
-                                    (float) this.GetGkazi;
+                                    this.GearRatio[CurrentGear] *
+                                    this.GetGkazi;
                 }
                 else
                 {
@@ -2271,13 +2271,13 @@ public class PlayerCar_SUBARU : MonoBehaviour
             }
         }
 
-        if (!((float) this.GetGkazi < 0))
+        if (!(this.GetGkazi < 0))
         {
-            if (!((float) GetGkazi > 0.2f))
+            if (!(GetGkazi > 0.2f))
             {
-                if (!((float) FrontLeftWheelrpm <= 0))
+                if (!(FrontLeftWheelrpm <= 0))
                 {
-                    if (!((float) FrontLeftWheelrpm <= 50))
+                    if (!(FrontLeftWheelrpm <= 50))
                     {
                         if (this.FrontLeftWheel != null)
                         {
@@ -2303,7 +2303,7 @@ public class PlayerCar_SUBARU : MonoBehaviour
             }
         }
 
-        if ((float) this.EngineRPM >= this.MaxStrofes)
+        if (this.EngineRPM >= this.MaxStrofes)
         {
             if (this.FrontLeftWheel != null)
             {
@@ -2327,7 +2327,7 @@ public class PlayerCar_SUBARU : MonoBehaviour
         }
         else
         {
-            if (!((float) throttle > -150))
+            if (!(throttle > -150))
             {
                 this.throttle = -150;
             }
@@ -2412,7 +2412,7 @@ public class PlayerCar_SUBARU : MonoBehaviour
             {
                 if (!(this.FrontLeftWheel.rpm <= -100))
                 {
-                    if (!((float) this.GetGkazi > 0))
+                    if (!(this.GetGkazi > 0))
                     {
                         this.FrontLeftWheel.motorTorque = this.throttle;
                     }
@@ -2423,7 +2423,7 @@ public class PlayerCar_SUBARU : MonoBehaviour
             {
                 if (!(this.FrontRightWheel.rpm <= -100))
                 {
-                    if (!((float) this.GetGkazi > 0))
+                    if (!(this.GetGkazi > 0))
                     {
                         this.FrontRightWheel.motorTorque = this.throttle;
                     }
@@ -2434,7 +2434,7 @@ public class PlayerCar_SUBARU : MonoBehaviour
             {
                 if (!(this.RealLeftWheel.rpm <= -100))
                 {
-                    if (!((float) this.GetGkazi > 0))
+                    if (!(this.GetGkazi > 0))
                     {
                         this.RealLeftWheel.motorTorque = this.throttle;
                     }
@@ -2445,7 +2445,7 @@ public class PlayerCar_SUBARU : MonoBehaviour
             {
                 if (!(this.RealRightWheel.rpm <= -100))
                 {
-                    if (!((float) this.GetGkazi > 0))
+                    if (!(this.GetGkazi > 0))
                     {
                         this.RealRightWheel.motorTorque = this.throttle;
                     }
@@ -2517,7 +2517,7 @@ public class PlayerCar_SUBARU : MonoBehaviour
             RealRightWheel.sidewaysFriction = (WheelFrictionCurve) _WheelSidewaysFrictionCurve4;
         }
 
-        RigidbodyVelocityMagnitude = ((Component) this.rigidbody).rigidbody.velocity.magnitude;
+        RigidbodyVelocityMagnitude = this.rigidbody.velocity.magnitude;
     }
 
     public virtual void CheckRodesGround()
@@ -2708,12 +2708,12 @@ public class PlayerCar_SUBARU : MonoBehaviour
         HowTurn = 10f;
         if (this.FrontLeftWheel != null)
         {
-            this.FrontLeftWheel.steerAngle = (float) (HowTurn * TURN * 3.8f) * 0;
+            this.FrontLeftWheel.steerAngle = (HowTurn * TURN * 3.8f) * 0;
         }
 
         if (this.FrontRightWheel != null)
         {
-            this.FrontRightWheel.steerAngle = (float) (HowTurn * TURN * 3.8f) * 0;
+            this.FrontRightWheel.steerAngle = (HowTurn * TURN * 3.8f) * 0;
         }
 
         PosoGlistraei = 1;
@@ -2769,7 +2769,7 @@ public class PlayerCar_SUBARU : MonoBehaviour
             newGear = CurrentGear;
             for (int i = 0; i < this.GearRatio.Length; i++)
             {
-                if (!(FrontLeftWheel.rpm * (float) GearRatio[i] >= MaxEngineRPM))
+                if (!(FrontLeftWheel.rpm * GearRatio[i] >= MaxEngineRPM))
                 {
                     newGear = i;
                     break;
@@ -2784,7 +2784,7 @@ public class PlayerCar_SUBARU : MonoBehaviour
             newGear = CurrentGear;
             for (int j = this.GearRatio.Length - 1; j >= 0; j--)
             {
-                if (!(FrontLeftWheel.rpm * (float) GearRatio[j] <= MinEngineRPM))
+                if (!(FrontLeftWheel.rpm * GearRatio[j] <= MinEngineRPM))
                 {
                     newGear = j;
                     break;
