@@ -519,8 +519,7 @@ public class PlayerCar_SUBARU : MonoBehaviour
             GUI.color = Color.white;
         }
 
-        int placepauze;
-        placepauze = default(int);
+        int placepauze = 0;
         if (JSelectMenu.LiteOrFull == 0)
         {
             placepauze = Screen.height / 9;
@@ -1760,20 +1759,8 @@ public class PlayerCar_SUBARU : MonoBehaviour
 
     public virtual void CheckGkazi()
     {
-        float _GlistreiMprosta;
-        _GlistreiMprosta = default(float);
-        float _GlistreiPlai;
-        _GlistreiPlai = default(float);
-        _GlistreiMprosta = this.GlistreiMprosta;
-        _GlistreiPlai = this.GlistreiPlai;
-        float _GKazi;
-        _GKazi = default(float);
-        _GKazi = 1;
-        float _CarVolumeAndGenikoSound;
-        _CarVolumeAndGenikoSound = default(float);
-        _CarVolumeAndGenikoSound = CarVolume / 2;
+        float _CarVolumeAndGenikoSound = CarVolume / 2;
         float _PosoHitOkNo;
-        _PosoHitOkNo = default(float);
         PosoUpgradeSuspension = FilesDataDim[(int) (JSelectMenu.PioJeepExo * 3 + 16)];
         if (!(PosoUpgradeSuspension < 10))
         {
@@ -1785,10 +1772,7 @@ public class PlayerCar_SUBARU : MonoBehaviour
         }
 
         this.GenikoAudio.volume = _CarVolumeAndGenikoSound;
-        float isColide;
-        isColide = default(float);
-        int _maxFRhitRLhitFLhitRRhit;
-        _maxFRhitRLhitFLhitRRhit = 0;
+        int _maxFRhitRLhitFLhitRRhit = 0;
         if (DestroyAllWhells == 1)
         {
             DestroyAllWhells = 888;
@@ -1818,7 +1802,6 @@ public class PlayerCar_SUBARU : MonoBehaviour
             _maxFRhitRLhitFLhitRRhit = (int) this.RRhit;
         }
 
-        isColide = _maxFRhitRLhitFLhitRRhit - _PosoHitOkNo;
         SuspensionTisEkatoFloat = _maxFRhitRLhitFLhitRRhit / _PosoHitOkNo * 100;
         if (!(SuspensionTisEkatoFloat <= SuspensionTisEkatoFloatSave))
         {
@@ -1839,8 +1822,6 @@ public class PlayerCar_SUBARU : MonoBehaviour
         this.SuspensionTisEkatoInt = (int) SuspensionTisEkatoPrint;
         if (!(FLhit <= 80))
         {
-            _GlistreiMprosta = this.GlistreiMprosta / _GKazi;
-            _GlistreiPlai = this.GlistreiPlai / _GKazi;
             if (!(FLhit <= 140))
             {
                 this.RodesHitAudio.volume = _CarVolumeAndGenikoSound * FLhit / 320;
@@ -1861,8 +1842,6 @@ public class PlayerCar_SUBARU : MonoBehaviour
 
         if (!(FRhit <= 80))
         {
-            _GlistreiMprosta = this.GlistreiMprosta / _GKazi;
-            _GlistreiPlai = this.GlistreiPlai / _GKazi;
             if (!(FRhit <= 140))
             {
                 this.RodesHitAudio.volume = _CarVolumeAndGenikoSound * FRhit / 320;
@@ -1883,8 +1862,6 @@ public class PlayerCar_SUBARU : MonoBehaviour
 
         if (!(RLhit <= 80))
         {
-            _GlistreiMprosta = this.GlistreiMprosta / _GKazi;
-            _GlistreiPlai = this.GlistreiPlai / _GKazi;
             if (!(RLhit <= 140))
             {
                 this.RodesHitAudio.volume = _CarVolumeAndGenikoSound * RLhit / 320;
@@ -1905,8 +1882,6 @@ public class PlayerCar_SUBARU : MonoBehaviour
 
         if (!(RRhit <= 80))
         {
-            _GlistreiMprosta = this.GlistreiMprosta / _GKazi;
-            _GlistreiPlai = this.GlistreiPlai / _GKazi;
             if (!(RRhit <= 140))
             {
                 this.RodesHitAudio.volume = _CarVolumeAndGenikoSound * RRhit / 320;
@@ -2206,8 +2181,6 @@ public class PlayerCar_SUBARU : MonoBehaviour
                     {
                         this.RealRightWheel.brakeTorque = 970;
                     }
-
-                    _GlistreiMprosta = this.GlistreiMprosta / 5.73f;
                 }
                 else
                 {
@@ -2695,11 +2668,9 @@ public class PlayerCar_SUBARU : MonoBehaviour
         }
 
         this.HowTurn = (MaxSpeed - Speed + 0.1f) * 0.1f;
-        float num = -0.5f;
-        Vector3 _centerOfMass;
-        _centerOfMass = this.rigidbody.centerOfMass;
-        _centerOfMass.y = (float) num;
-        this.rigidbody.centerOfMass = (Vector3) _centerOfMass;
+        Vector3 centerOfMass = this.rigidbody.centerOfMass;
+        centerOfMass.y = -0.5f;
+        this.rigidbody.centerOfMass = centerOfMass;
         if (!(HowTurn >= 4f))
         {
             this.HowTurn = 4f;
