@@ -665,66 +665,42 @@ public class PlayerCar_SUBARU : MonoBehaviour
 
             if (this.FrontLeftWheel != null)
             {
-                float _forwardFrictionstiffness;
-                _forwardFrictionstiffness = this.Vstiffness * 16;
-                WheelFrictionCurve _WheelForwardFrictionCurve;
-                _WheelForwardFrictionCurve = this.FrontLeftWheel.forwardFriction;
-                _WheelForwardFrictionCurve.stiffness = (float) _forwardFrictionstiffness;
-                this.FrontLeftWheel.forwardFriction = (WheelFrictionCurve) _WheelForwardFrictionCurve;
-                float _sidewaysFrictionstiffness;
-                _sidewaysFrictionstiffness = this.Vstiffness * 16;
-                WheelFrictionCurve _WheelSidewaysFrictionCurve;
-                _WheelSidewaysFrictionCurve = this.FrontLeftWheel.sidewaysFriction;
-                _WheelSidewaysFrictionCurve.stiffness = (float) _sidewaysFrictionstiffness;
-                this.FrontLeftWheel.sidewaysFriction = (WheelFrictionCurve) _WheelSidewaysFrictionCurve;
+                WheelFrictionCurve forwardFriction = this.FrontLeftWheel.forwardFriction;
+                forwardFriction.stiffness = this.Vstiffness * 16;
+                this.FrontLeftWheel.forwardFriction = forwardFriction;
+                WheelFrictionCurve sidewaysFriction = this.FrontLeftWheel.sidewaysFriction;
+                sidewaysFriction.stiffness = this.Vstiffness * 16;
+                this.FrontLeftWheel.sidewaysFriction = sidewaysFriction;
             }
 
             if (this.FrontRightWheel != null)
             {
-                float _forwardFrictionstiffness2;
-                _forwardFrictionstiffness2 = this.Vstiffness * 16;
-                WheelFrictionCurve _WheelForwardFrictionCurve2;
-                _WheelForwardFrictionCurve2 = this.FrontRightWheel.forwardFriction;
-                _WheelForwardFrictionCurve2.stiffness = (float) _forwardFrictionstiffness2;
-                this.FrontRightWheel.forwardFriction = (WheelFrictionCurve) _WheelForwardFrictionCurve2;
-                float _sidewaysFrictionstiffness2;
-                _sidewaysFrictionstiffness2 = this.Vstiffness * 16;
-                WheelFrictionCurve _WheelSidewaysFrictionCurve2;
-                _WheelSidewaysFrictionCurve2 = this.FrontRightWheel.sidewaysFriction;
-                _WheelSidewaysFrictionCurve2.stiffness = (float) _sidewaysFrictionstiffness2;
-                this.FrontRightWheel.sidewaysFriction = (WheelFrictionCurve) _WheelSidewaysFrictionCurve2;
+                WheelFrictionCurve forwardFriction = this.FrontRightWheel.forwardFriction;
+                forwardFriction.stiffness = this.Vstiffness * 16;
+                this.FrontRightWheel.forwardFriction = forwardFriction;
+                WheelFrictionCurve sidewaysFriction = this.FrontRightWheel.sidewaysFriction;
+                sidewaysFriction.stiffness = this.Vstiffness * 16;
+                this.FrontRightWheel.sidewaysFriction = sidewaysFriction;
             }
 
             if (this.RealLeftWheel != null)
             {
-                float _forwardFrictionstiffness3;
-                _forwardFrictionstiffness3 = this.Vstiffness * 16;
-                WheelFrictionCurve _WheelForwardFrictionCurve3;
-                _WheelForwardFrictionCurve3 = this.RealLeftWheel.forwardFriction;
-                _WheelForwardFrictionCurve3.stiffness = (float) _forwardFrictionstiffness3;
-                this.RealLeftWheel.forwardFriction = (WheelFrictionCurve) _WheelForwardFrictionCurve3;
-                float _sidewaysFrictionstiffness3;
-                _sidewaysFrictionstiffness3 = this.Vstiffness * 16;
-                WheelFrictionCurve _WheelSidewaysFrictionCurve3;
-                _WheelSidewaysFrictionCurve3 = this.RealLeftWheel.sidewaysFriction;
-                _WheelSidewaysFrictionCurve3.stiffness = (float) _sidewaysFrictionstiffness3;
-                this.RealLeftWheel.sidewaysFriction = (WheelFrictionCurve) _WheelSidewaysFrictionCurve3;
+                WheelFrictionCurve forwardFriction = this.RealLeftWheel.forwardFriction;
+                forwardFriction.stiffness = this.Vstiffness * 16;
+                this.RealLeftWheel.forwardFriction = forwardFriction;
+                WheelFrictionCurve sidewaysFriction = this.RealLeftWheel.sidewaysFriction;
+                sidewaysFriction.stiffness = this.Vstiffness * 16;
+                this.RealLeftWheel.sidewaysFriction = sidewaysFriction;
             }
 
             if (this.RealRightWheel != null)
             {
-                float _forwardFrictionstiffness4;
-                _forwardFrictionstiffness4 = this.Vstiffness * 16;
-                WheelFrictionCurve _WheelForwardFrictionCurve4;
-                _WheelForwardFrictionCurve4 = this.RealRightWheel.forwardFriction;
-                _WheelForwardFrictionCurve4.stiffness = (float) _forwardFrictionstiffness4;
-                this.RealRightWheel.forwardFriction = (WheelFrictionCurve) _WheelForwardFrictionCurve4;
-                float _sidewaysFrictionstiffness4;
-                _sidewaysFrictionstiffness4 = this.Vstiffness * 16;
-                WheelFrictionCurve _WheelSidewaysFrictionCurve4;
-                _WheelSidewaysFrictionCurve4 = this.RealRightWheel.sidewaysFriction;
-                _WheelSidewaysFrictionCurve4.stiffness = (float) _sidewaysFrictionstiffness4;
-                this.RealRightWheel.sidewaysFriction = (WheelFrictionCurve) _WheelSidewaysFrictionCurve4;
+                WheelFrictionCurve forwardFriction = this.RealRightWheel.forwardFriction;
+                forwardFriction.stiffness = this.Vstiffness * 16;
+                this.RealRightWheel.forwardFriction = forwardFriction;
+                WheelFrictionCurve sidewaysFriction = this.RealRightWheel.sidewaysFriction;
+                sidewaysFriction.stiffness = this.Vstiffness * 16;
+                this.RealRightWheel.sidewaysFriction = sidewaysFriction;
             }
 
             GUI.Box(
@@ -2428,66 +2404,42 @@ public class PlayerCar_SUBARU : MonoBehaviour
 
         if (this.FrontLeftWheel != null)
         {
-            float _forwardFrictionstiffness;
-            _forwardFrictionstiffness = this.Vstiffness * (0.5f + PosoUpgradeWheels / 20);
-            WheelFrictionCurve _WheelForwardFrictionCurve;
-            _WheelForwardFrictionCurve = FrontLeftWheel.forwardFriction;
-            _WheelForwardFrictionCurve.stiffness = (float) _forwardFrictionstiffness;
-            FrontLeftWheel.forwardFriction = (WheelFrictionCurve) _WheelForwardFrictionCurve;
-            float _sidewaysFrictionstiffness;
-            _sidewaysFrictionstiffness = this.Vstiffness;
-            WheelFrictionCurve _WheelSidewaysFrictionCurve;
-            _WheelSidewaysFrictionCurve = FrontLeftWheel.sidewaysFriction;
-            _WheelSidewaysFrictionCurve.stiffness = (float) _sidewaysFrictionstiffness;
-            FrontLeftWheel.sidewaysFriction = (WheelFrictionCurve) _WheelSidewaysFrictionCurve;
+            WheelFrictionCurve forwardFriction = FrontLeftWheel.forwardFriction;
+            forwardFriction.stiffness = this.Vstiffness * (0.5f + PosoUpgradeWheels / 20);
+            FrontLeftWheel.forwardFriction = forwardFriction;
+            WheelFrictionCurve sidewaysFriction = FrontLeftWheel.sidewaysFriction;
+            sidewaysFriction.stiffness = this.Vstiffness;
+            FrontLeftWheel.sidewaysFriction = sidewaysFriction;
         }
 
         if (this.FrontRightWheel != null)
         {
-            float _forwardFrictionstiffness2;
-            _forwardFrictionstiffness2 = this.Vstiffness * (0.5f + PosoUpgradeWheels / 20);
-            WheelFrictionCurve _WheelForwardFrictionCurve2;
-            _WheelForwardFrictionCurve2 = FrontRightWheel.forwardFriction;
-            _WheelForwardFrictionCurve2.stiffness = (float) _forwardFrictionstiffness2;
-            FrontRightWheel.forwardFriction = (WheelFrictionCurve) _WheelForwardFrictionCurve2;
-            float _sidewaysFrictionstiffness2;
-            _sidewaysFrictionstiffness2 = this.Vstiffness;
-            WheelFrictionCurve _WheelSidewaysFrictionCurve2;
-            _WheelSidewaysFrictionCurve2 = FrontRightWheel.sidewaysFriction;
-            _WheelSidewaysFrictionCurve2.stiffness = (float) _sidewaysFrictionstiffness2;
-            FrontRightWheel.sidewaysFriction = (WheelFrictionCurve) _WheelSidewaysFrictionCurve2;
+            WheelFrictionCurve forwardFriction = FrontRightWheel.forwardFriction;
+            forwardFriction.stiffness = this.Vstiffness * (0.5f + PosoUpgradeWheels / 20);
+            FrontRightWheel.forwardFriction = forwardFriction;
+            WheelFrictionCurve sidewaysFriction = FrontRightWheel.sidewaysFriction;
+            sidewaysFriction.stiffness = this.Vstiffness;
+            FrontRightWheel.sidewaysFriction = sidewaysFriction;
         }
 
         if (this.RealLeftWheel != null)
         {
-            float _forwardFrictionstiffness3;
-            _forwardFrictionstiffness3 = this.Vstiffness * (0.5f + PosoUpgradeWheels / 20);
-            WheelFrictionCurve _WheelForwardFrictionCurve3;
-            _WheelForwardFrictionCurve3 = RealLeftWheel.forwardFriction;
-            _WheelForwardFrictionCurve3.stiffness = (float) _forwardFrictionstiffness3;
-            RealLeftWheel.forwardFriction = (WheelFrictionCurve) _WheelForwardFrictionCurve3;
-            float _sidewaysFrictionstiffness3;
-            _sidewaysFrictionstiffness3 = this.Vstiffness;
-            WheelFrictionCurve _WheelSidewaysFrictionCurve3;
-            _WheelSidewaysFrictionCurve3 = RealLeftWheel.sidewaysFriction;
-            _WheelSidewaysFrictionCurve3.stiffness = (float) _sidewaysFrictionstiffness3;
-            RealLeftWheel.sidewaysFriction = (WheelFrictionCurve) _WheelSidewaysFrictionCurve3;
+            WheelFrictionCurve forwardFriction = RealLeftWheel.forwardFriction;
+            forwardFriction.stiffness = this.Vstiffness * (0.5f + PosoUpgradeWheels / 20);
+            RealLeftWheel.forwardFriction = forwardFriction;
+            WheelFrictionCurve sidewaysFriction = RealLeftWheel.sidewaysFriction;
+            sidewaysFriction.stiffness = this.Vstiffness;
+            RealLeftWheel.sidewaysFriction = sidewaysFriction;
         }
 
         if (this.RealRightWheel != null)
         {
-            float _forwardFrictionstiffness4;
-            _forwardFrictionstiffness4 = this.Vstiffness * (0.5f + PosoUpgradeWheels / 20);
-            WheelFrictionCurve _WheelForwardFrictionCurve4;
-            _WheelForwardFrictionCurve4 = RealRightWheel.forwardFriction;
-            _WheelForwardFrictionCurve4.stiffness = (float) _forwardFrictionstiffness4;
-            RealRightWheel.forwardFriction = (WheelFrictionCurve) _WheelForwardFrictionCurve4;
-            float _sidewaysFrictionstiffness4;
-            _sidewaysFrictionstiffness4 = this.Vstiffness;
-            WheelFrictionCurve _WheelSidewaysFrictionCurve4;
-            _WheelSidewaysFrictionCurve4 = RealRightWheel.sidewaysFriction;
-            _WheelSidewaysFrictionCurve4.stiffness = (float) _sidewaysFrictionstiffness4;
-            RealRightWheel.sidewaysFriction = (WheelFrictionCurve) _WheelSidewaysFrictionCurve4;
+            WheelFrictionCurve forwardFriction = RealRightWheel.forwardFriction;
+            forwardFriction.stiffness = this.Vstiffness * (0.5f + PosoUpgradeWheels / 20);
+            RealRightWheel.forwardFriction = forwardFriction;
+            WheelFrictionCurve sidewaysFriction = RealRightWheel.sidewaysFriction;
+            sidewaysFriction.stiffness = this.Vstiffness;
+            RealRightWheel.sidewaysFriction = sidewaysFriction;
         }
 
         RigidbodyVelocityMagnitude = this.rigidbody.velocity.magnitude;
