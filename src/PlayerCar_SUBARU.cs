@@ -1810,7 +1810,7 @@ public class PlayerCar_SUBARU : MonoBehaviour
             if (!(FLhit <= _PosoHitOkNo))
             {
                 this.RodaFLXalasmeni.transform.position = this.RodaFL.transform.position;
-                UnityEngine.Object.Destroy((UnityEngine.Object) this.RodaFL);
+                UnityEngine.Object.Destroy(this.RodaFL);
                 FLhit = 0;
                 SuspensionBreak = 1;
             }
@@ -1830,7 +1830,7 @@ public class PlayerCar_SUBARU : MonoBehaviour
             if (!(FRhit <= _PosoHitOkNo))
             {
                 this.RodaFRXalasmeni.transform.position = this.RodaFR.transform.position;
-                UnityEngine.Object.Destroy((UnityEngine.Object) this.RodaFR);
+                UnityEngine.Object.Destroy(this.RodaFR);
                 FRhit = 0;
                 SuspensionBreak = 1;
             }
@@ -1850,7 +1850,7 @@ public class PlayerCar_SUBARU : MonoBehaviour
             if (!(RLhit <= _PosoHitOkNo))
             {
                 this.RodaRLXalasmeni.transform.position = this.RodaRL.transform.position;
-                UnityEngine.Object.Destroy((UnityEngine.Object) this.RodaRL);
+                UnityEngine.Object.Destroy(this.RodaRL);
                 RLhit = 0;
                 SuspensionBreak = 1;
             }
@@ -1870,7 +1870,7 @@ public class PlayerCar_SUBARU : MonoBehaviour
             if (!(RRhit <= _PosoHitOkNo))
             {
                 this.RodaRRXalasmeni.transform.position = this.RodaRR.transform.position;
-                UnityEngine.Object.Destroy((UnityEngine.Object) this.RodaRR);
+                UnityEngine.Object.Destroy(this.RodaRR);
                 RRhit = 0;
                 SuspensionBreak = 1;
             }
